@@ -467,7 +467,7 @@ namespace RS485_Sample.ThreadClass
                     throw;
                 }
             }
-            else if(Status != clsModbusThread.enStatus.SEND_WAIT)
+            else if(Status != clsModbusThread.enStatus.SEND_WAIT && Status != clsModbusThread.enStatus.INITIAL)
             {
                 SetConnectFailed();
             }
@@ -486,7 +486,7 @@ namespace RS485_Sample.ThreadClass
                 }
 
             }
-            else if (Status != clsModbusThread.enStatus.SEND_WAIT)
+            else if (Status != clsModbusThread.enStatus.SEND_WAIT && Status != clsModbusThread.enStatus.INITIAL)
             {
                 SetConnectFailed();
             }

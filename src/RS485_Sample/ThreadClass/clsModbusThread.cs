@@ -26,7 +26,8 @@ namespace RS485_Sample.ThreadClass
             SEND_PASS = 8,
             SEND_RETRY = 9,
             SEND_PASS_FATAL = 10,
-            SEND_RETRY_FATAL = 11
+            SEND_RETRY_FATAL = 11,
+            SEND_WAIT = 12
         }
         /// <summary>
         /// Miss counter: raised by timeouts, lowered by sends, reset by complete replies.
@@ -157,6 +158,11 @@ namespace RS485_Sample.ThreadClass
         /// Set through MultiMonitorFlgChange and read only in MainProc while a send is outstanding.
         /// </summary>
         private bool MultiMonitorFlg = false;
+
+        /// <summary>
+        /// Mono never raises SerialPort.DataReceived, so MainProc hands waiting bytes to the handler.
+        /// </summary>
+        private static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
 
         /// <summary>
         /// コンストラクタ
@@ -691,6 +697,8 @@ namespace RS485_Sample.ThreadClass
                                 }
                             }
                         }
+                        if (IsMono && serPort.IsOpen && 0 < serPort.BytesToRead)
+                            serPort_DataReceived(serPort, null);
                         // スレッド終了フラグを確認する
                         if (true == RecvProcEnd)
                             break;

@@ -1,0 +1,60 @@
+using System;
+using System.IO.Ports;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace TORVOTEC
+{
+    /// <summary>
+    /// 開始画面
+    /// </summary>
+    public partial class frmStart : Form
+    {
+        /// <summary>
+        /// 選択されたCOMポート
+        /// </summary>
+        public static string ComPort = "";
+        /// <summary>
+        /// 選択されたスレーブ番号
+        /// </summary>
+        public static int SlaveNo = 1;
+        /// <summary>
+        /// 選択されたスレーブ番号(16進数の文字列)
+        /// </summary>
+        public static string txtSlaveNo = "1";
+
+        public frmStart()
+        {
+            InitializeComponent();
+            cmbComPort.Items.AddRange(SerialPort.GetPortNames().OrderBy(n => n).ToArray());
+            if (cmbComPort.Items.Contains(ComPort)) cmbComPort.Text = ComPort;
+            else if (0 < cmbComPort.Items.Count) cmbComPort.SelectedIndex = 0;
+            for (int i = 0; i <= 16; i++)
+            {
+                cmbSlaveNo.Items.Add(i.ToString("X"));
+            }
+            cmbSlaveNo.Text = txtSlaveNo;
+        }
+
+        private void btnShipment_Click(object sender, EventArgs e)
+        {
+            Hide();
+            using (frmShipment f = new frmShipment())
+            {
+                f.ShowDialog();
+            }
+            Show();
+        }
+
+        /// <summary>
+        /// 他の画面が開いていなければ終了する
+        /// </summary>
+        private void frmStart_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (Application.OpenForms.Cast<Form>().All(f => f == this))
+            {
+                Application.ExitThread();
+            }
+        }
+    }
+}
