@@ -293,17 +293,16 @@ namespace TORVOTEC
                             else
                             {
                                 lblConStatus.Text = "接続NG";
+                                // A line lost during the run ends it as failed, whatever the link state.
+                                if (m_IsSampling == true)
+                                {
+                                    EndShipment();
+                                    AddListData("製品検査に失敗しました");
+                                    AddListData("出荷検査処理が異常終了しました。");
+                                    m_IsSampling = false;
+                                }
                                 if (m_BoardCom != null && m_BoardCom.Connected == true)
                                 {
-                                    if (m_IsSampling == true)
-                                    {
-                                        EndShipment();
-                                        AddListData("製品検査に失敗しました");
-                                        AddListData("出荷検査処理が異常終了しました。");
-                                        m_IsSampling = false;
-                                    }
-
-
                                     m_BoardCom.SamplingStop();
                                     this.m_BoardCom.Disconnect();
                                 }
@@ -400,6 +399,7 @@ namespace TORVOTEC
                             }
                             finally
                             {
+                                m_IsSampling = false;
                                 EndShipment();
                                 AddListData("出荷検査処理が完了しました。");
                                 MessageBox.Show("出荷検査処理が完了しました。");
@@ -505,8 +505,6 @@ namespace TORVOTEC
         /// <param name="lstData"></param>
         private void OnDataRecved(List<ushort> lstData)
         {
-            try
-            {
                 try
                 {
 
@@ -586,11 +584,6 @@ namespace TORVOTEC
                         MessageBox.Show("製品検査に失敗しました(" + ex.ToString() + ")");
                     }
                 }
-            }
-            finally
-            {
-                m_IsSampling = false;
-            }
         }
 
         /// <summary>

@@ -1352,10 +1352,12 @@ namespace RS485_Sample.ThreadClass
         private void SamplingProc()
         {
             thrMod.NotifySamplingStart();
+            Stopwatch swPiriod = Stopwatch.StartNew();
 
             // Each cycle only queues a read and then sleeps. Replies come back through
             // OnDataRecved on the communication thread, so a slow bus can lag behind the cycle.
-            while (Run)
+            // A set sampling period (not -1) ends the loop once it has passed.
+            while (Run && (m_SamplingPiriod < 0 || swPiriod.ElapsedMilliseconds < m_SamplingPiriod))
             {
                 GetData();
                 Thread.Sleep(m_SamplingCycle);
@@ -1375,8 +1377,9 @@ namespace RS485_Sample.ThreadClass
         private void SamplingProc2()
         {
             thrMod.NotifySamplingStart();
+            Stopwatch swPiriod = Stopwatch.StartNew();
 
-            while (Run)
+            while (Run && (m_SamplingPiriod < 0 || swPiriod.ElapsedMilliseconds < m_SamplingPiriod))
             {
                 GetData2();
                 Thread.Sleep(m_SamplingCycle);

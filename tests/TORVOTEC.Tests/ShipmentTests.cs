@@ -1,0 +1,116 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using RS485_Sample.ThreadClass;
+using Xunit;
+
+namespace TORVOTEC.Tests
+{
+    /// <summary>
+    /// The shipping inspection, driven through frmShipment and its dialogs against the board stand-in.
+    /// </summary>
+    [Collection("board")]
+    public class ShipmentTests
+    {
+        private static void Answer(Form f, string port, string qr)
+        {
+            if (f is frmSelectComPort)
+            {
+                ComboBox cmb = Ui.Get<ComboBox>(f, "cmbComPort");
+                if (!cmb.Items.Contains(port)) cmb.Items.Add(port);
+                cmb.SelectedItem = port;
+                Ui.Get<Button>(f, "btnOK").PerformClick();
+            }
+            else if (f is frmLogIn)
+            {
+                // the first answer is wrong and must be asked again
+                TextBox txt = Ui.Get<TextBox>(f, "txtPassword");
+                txt.Text = f.Tag == null && !Asked.Contains(port) ? "wrong" : "maint";
+                Asked.Add(port);
+                Ui.Get<Button>(f, "btnOK").PerformClick();
+            }
+            else if (f is frmReadQRCode)
+            {
+                Ui.Get<TextBox>(f, "txtQRCode").Text = qr;
+                Ui.Get<Button>(f, "btnOK").PerformClick();
+            }
+        }
+
+        private static readonly HashSet<string> Asked = new HashSet<string>();
+
+        private static List<string> Notes(Form f)
+        {
+            return Ui.Get<ListBox>(f, "listNotes").Items.Cast<string>().ToList();
+        }
+
+        [Fact]
+        public void ShipmentRunsToTheEndAndTheBoardHoldsTheNewData()
+        {
+            using (BoardLine line = new BoardLine())
+            {
+                List<string> messages = new List<string>();
+                bool clicked = false;
+                clsBoardCommunication board = null;
+                string product = null, mfg = null;
+                List<string> notes = null, prm = null;
+                Ui.Run(() => new frmShipment(),
+                    f => Answer(f, line.Port, "S12M000000002"),
+                    f =>
+                    {
+                        Button btn = Ui.Get<Button>(f, "btnShipment");
+                        if (!clicked && btn.Enabled)
+                        {
+                            clicked = true;
+                            f.BeginInvoke(new MethodInvoker(btn.PerformClick));   // its dialog must not block the driver
+                        }
+                        notes = Notes(f);
+                        if (!notes.Any(n => n.EndsWith("出荷検査処理が完了しました。"))) return false;
+                        board = Ui.Get<clsBoardCommunication>(f, "m_BoardCom");
+                        if (product == null) board.ReadData(1, "保持レジスタ全取得", (t, name, ok, msg, data) => prm = data);
+                        product = board.ProductCode;
+                        mfg = board.MFGNo;
+                        return prm != null;
+                    }, messages);
+
+                Assert.Contains(messages, m => m.Contains("Login error"));
+                Assert.Contains(messages, m => m.Contains("出荷検査処理が完了しました。"));
+                Assert.Equal("S12", product.TrimEnd('\0'));
+                Assert.Equal("M000000002", mfg);
+                Assert.Equal("50.0", prm[0]);          // the recommended values were written
+                Assert.Equal("80.0", prm[52]);
+                foreach (string step in new[] { "製品番号の書き込みが完了しました。", "推奨値の書き込みが完了しました。", "ﾄﾘｯﾌﾟ回数をクリアしました。", "ログデータをクリアしました。", "真)ﾄﾘｯﾌﾟ回数をクリアしました。", "製品検査を開始します。" })
+                    Assert.Contains(notes, n => n.Contains(step));
+                string csv = Directory.GetFiles(TORVOTEC.Setting.clsSettingFile.SamplingOutputDir, "*_M000000002.csv").OrderBy(n => n).Last();
+                Assert.True(File.ReadAllLines(csv).Length > 5);
+            }
+        }
+
+        [Fact]
+        public void ShipmentRefusesAProductWithoutRecommendedValues()
+        {
+            using (BoardLine line = new BoardLine())
+            {
+                List<string> messages = new List<string>();
+                bool clicked = false;
+                string product = null;
+                Ui.Run(() => new frmShipment(),
+                    f => Answer(f, line.Port, "H23M000000003"),
+                    f =>
+                    {
+                        Button btn = Ui.Get<Button>(f, "btnShipment");
+                        if (!clicked && btn.Enabled)
+                        {
+                            clicked = true;
+                            f.BeginInvoke(new MethodInvoker(btn.PerformClick));   // its dialog must not block the driver
+                        }
+                        product = Ui.Get<clsBoardCommunication>(f, "m_BoardCom")?.ProductCode;
+                        return messages.Any(m => m.Contains("推奨値設定ファイルがありません。"));
+                    }, messages);
+
+                Assert.Contains(messages, m => m.Contains("HVY_200_30.csv"));
+                Assert.Equal("S12", product.TrimEnd('\0'));   // nothing was written
+            }
+        }
+    }
+}
