@@ -1,11 +1,15 @@
-/* Stand-in for a UART's modem lines on a pseudo-terminal. Mono's SerialPort.Open sets DTR/RTS
- * with TIOCMGET/TIOCMSET, which a pty refuses (ENOTTY). Preloaded into mono (LD_PRELOAD), this
- * answers only those two requests, and only when the kernel refused them, as a UART would. */
+/* Stand-in for a UART on a pseudo-terminal. Mono's SerialPort.Open sets DTR/RTS with
+ * TIOCMGET/TIOCMSET, which a pty refuses (ENOTTY), and sets even parity, which a pty drops, so
+ * that glibc's tcsetattr reports EINVAL once the line has been opened before. Preloaded into mono
+ * (LD_PRELOAD), this answers those requests as a UART would, and only where a pty refused them. */
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <errno.h>
 #include <stdarg.h>
 #include <sys/ioctl.h>
+#include <sys/stat.h>
+#include <sys/sysmacros.h>
+#include <termios.h>
 
 static int modem_bits = TIOCM_DSR | TIOCM_CTS | TIOCM_CAR;
 
@@ -32,5 +36,20 @@ int ioctl(int fd, unsigned long request, ...)
             return 0;
         }
     }
+    return ret;
+}
+
+int tcsetattr(int fd, int optional_actions, const struct termios *termios_p)
+{
+    static int (*real_tcsetattr)(int, int, const struct termios *);
+    struct stat st;
+    int ret;
+
+    if (!real_tcsetattr)
+        real_tcsetattr = (int (*)(int, int, const struct termios *))dlsym(RTLD_NEXT, "tcsetattr");
+    ret = real_tcsetattr(fd, optional_actions, termios_p);
+    /* The kernel took the settings; only the parity bit, which a pty (majors 136-143) drops, differs. */
+    if (ret == -1 && errno == EINVAL && fstat(fd, &st) == 0 && major(st.st_rdev) >= 136 && major(st.st_rdev) <= 143)
+        return 0;
     return ret;
 }

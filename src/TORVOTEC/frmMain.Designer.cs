@@ -6,6 +6,24 @@ namespace TORVOTEC
 {
     partial class frmMain
     {
+        /// <summary>
+        /// 必要なデザイナー変数です。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 使用中のリソースをすべてクリーンアップします。
+        /// </summary>
+        /// <param name="disposing">マネージ リソースが破棄される場合 true、破棄されない場合は false です。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         #region Windows フォーム デザイナーで生成されたコード
 
         /// <summary>
@@ -2468,5 +2486,197 @@ namespace TORVOTEC
 
         }
         #endregion
+
+        private System.Windows.Forms.Panel pnMain;
+        private System.Windows.Forms.Label lblComPort;
+        private System.Windows.Forms.ComboBox cmbSlaveNo;
+        private System.Windows.Forms.Panel panel6;
+        private System.Windows.Forms.Panel panel5;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.TextBox textBox8;
+        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox textBox7;
+        private System.Windows.Forms.TextBox textBox2;
+        private System.Windows.Forms.TextBox textBox6;
+        private System.Windows.Forms.TextBox textBox3;
+        private System.Windows.Forms.TextBox textBox5;
+        private System.Windows.Forms.TextBox textBox4;
+        private System.Windows.Forms.TabControl tabMode;
+        private System.Windows.Forms.TabPage tabRealTime;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.ComboBox cmbGraphLimit;
+        private System.Windows.Forms.ComboBox cmbSaveLimit;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label lblSamplingTime;
+        private System.Windows.Forms.Label lblSamplingStatus;
+        private System.Windows.Forms.Button btnSavePathSelect;
+        private System.Windows.Forms.Button btnGraphSave;
+        private System.Windows.Forms.Label lblSamplingPeriodUnit;
+        private System.Windows.Forms.Label lblSamplingPeriod;
+        private System.Windows.Forms.Button btnStop;
+        private System.Windows.Forms.Button btnStart;
+        private System.Windows.Forms.Label lblSamplingMSUnit;
+        private System.Windows.Forms.ComboBox cmbSamplingMS;
+        private System.Windows.Forms.Label lblSamplingMS;
+        private System.Windows.Forms.TabPage tabLog;
+        private System.Windows.Forms.Label lblErr6;
+        private System.Windows.Forms.Label lblErr5;
+        private System.Windows.Forms.Label lblErr4;
+        private System.Windows.Forms.Label lblErr3;
+        private System.Windows.Forms.Label lblErr2;
+        private System.Windows.Forms.Label lblErr1;
+        private System.Windows.Forms.Label lblErrTitle;
+        private System.Windows.Forms.Button btnCSVSave_Log;
+        private System.Windows.Forms.Button btnGraphSave_Log;
+        private System.Windows.Forms.ComboBox cbLog;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Panel pnlSeries;
+        private System.Windows.Forms.Panel panel4;
+        private System.Windows.Forms.Button btnAllDeselect;
+        private System.Windows.Forms.Button btnAllSelect;
+        private System.Windows.Forms.CheckBox chkCenter7;
+        private System.Windows.Forms.CheckBox chkCenter6;
+        private System.Windows.Forms.CheckBox chkCenter5;
+        private System.Windows.Forms.CheckBox chkCenter4;
+        private System.Windows.Forms.CheckBox chkCenter3;
+        private System.Windows.Forms.CheckBox chkCenter2;
+        private System.Windows.Forms.CheckBox chkCenter1;
+        private System.Windows.Forms.CheckBox chkCenter0;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label lblSeriesUnit7;
+        private System.Windows.Forms.Label lblSeriesUnit6;
+        private System.Windows.Forms.Label lblSeriesUnit2;
+        private System.Windows.Forms.Label lblSeriesUnit5;
+        private System.Windows.Forms.Label lblSeriesUnit1;
+        private System.Windows.Forms.Label lblSeriesUnit4;
+        private System.Windows.Forms.Label lblSeriesUnit0;
+        private System.Windows.Forms.Label lblSeriesUnit3;
+        private System.Windows.Forms.ComboBox cmbSeries2;
+        private System.Windows.Forms.ComboBox cmbSeries7;
+        private System.Windows.Forms.ComboBox cmbSeries1;
+        private System.Windows.Forms.ComboBox cmbSeries6;
+        private System.Windows.Forms.ComboBox cmbSeries0;
+        private System.Windows.Forms.ComboBox cmbSeries5;
+        private System.Windows.Forms.Button btnSeries2;
+        private System.Windows.Forms.ComboBox cmbSeries4;
+        private System.Windows.Forms.Button btnSeries1;
+        private System.Windows.Forms.ComboBox cmbSeries3;
+        private System.Windows.Forms.Button btnSeries0;
+        private System.Windows.Forms.Button btnSeries7;
+        private System.Windows.Forms.Button btnSeries3;
+        private System.Windows.Forms.Button btnSeries6;
+        private System.Windows.Forms.Button btnSeries4;
+        private System.Windows.Forms.Button btnSeries5;
+        private System.Windows.Forms.DataVisualization.Charting.Chart chartAnalog;
+        private System.Windows.Forms.Button btnConnect;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.Button btnPwdChange;
+        private System.Windows.Forms.CheckBox cbPwdShow;
+        private System.Windows.Forms.TextBox txtPwd;
+        private System.Windows.Forms.Label lblLoginMode;
+        private System.Windows.Forms.Button btnLogin;
+        private System.Windows.Forms.Label lblConStatus;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Button btnWriteErrCount;
+        private System.Windows.Forms.Button btnMFGNameSave;
+        private System.Windows.Forms.TextBox txtMFGName;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Button btnWriteMFGNo;
+        private System.Windows.Forms.Button btnWriteProductCode;
+        private System.Windows.Forms.TextBox txtVersion;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.TextBox txtMFGNo;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.TextBox txtProductCd;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.TextBox txtDbgErrCode;
+        private System.Windows.Forms.Button btnErrDbg;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.TextBox txtErrCount;
+        private System.Windows.Forms.Label lblErrCount;
+        private System.Windows.Forms.TextBox txtPowerCycle;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.TextBox txtReduction;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Button btnResetErr;
+        private System.Windows.Forms.Button btnClearLog;
+        private System.Windows.Forms.TextBox txtType;
+        private System.Windows.Forms.Button btnClearErrCnt;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Button btnOff;
+        private System.Windows.Forms.Button btnOn;
+        private System.Windows.Forms.Panel pnlSettings;
+        private System.Windows.Forms.Label lblSettingValue4_3;
+        private System.Windows.Forms.Label lblSettingName4_3;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.Label lblSettingName4_1;
+        private System.Windows.Forms.Label lblSettingName4_2;
+        private System.Windows.Forms.Label lblSettingValue4_2;
+        private System.Windows.Forms.Label lblSettingName4;
+        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.Label label52;
+        private System.Windows.Forms.Label lblSettingValue3_3;
+        private System.Windows.Forms.Label lblSettingName3_3;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label lblSettingName3_1;
+        private System.Windows.Forms.Label lblSettingName3_2;
+        private System.Windows.Forms.Label lblSettingValue3_2;
+        private System.Windows.Forms.Label lblSettingName3;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.Label lblSettingValue4;
+        private System.Windows.Forms.Label lblSettingValue3;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label lblSettingName2_3;
+        private System.Windows.Forms.Label lblSettingValue2_3;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label lblSettingName2_1;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label lblSettingName2_2;
+        private System.Windows.Forms.Label lblSettingValue2_2;
+        private System.Windows.Forms.Label lblSettingName2;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.Label lblSettingName1_3;
+        private System.Windows.Forms.Label lblSettingValue1_3;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label lblSettingName1_1;
+        private System.Windows.Forms.Label lblSettingValue1;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label lblSettingName1_2;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Button btnPrmUpdate;
+        private System.Windows.Forms.Label lblSettingValue10;
+        private System.Windows.Forms.Label lblSettingName10;
+        private System.Windows.Forms.Label lblSettingValue9;
+        private System.Windows.Forms.Label lblSettingName9;
+        private System.Windows.Forms.Label lblSettingValue11;
+        private System.Windows.Forms.Label lblSettingName11;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.Label lblSettingValue8;
+        private System.Windows.Forms.Label lblSettingName8;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Label lblSettingValue7;
+        private System.Windows.Forms.Label lblSettingName7;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label lblSettingValue6;
+        private System.Windows.Forms.Label lblSettingName6;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label lblSettingValue5;
+        private System.Windows.Forms.Label lblSettingName5;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label lblSettingValue0;
+        private System.Windows.Forms.Label lblSettingName0;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label lblSettingValue2;
+        private System.Windows.Forms.Label lblSettingValue1_2;
+        private System.Windows.Forms.Label lblSettingName1;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Button btnParam;
+        private System.Windows.Forms.Timer tmUpdate;
+        private System.Windows.Forms.Timer tmErrCheck;
+        private System.Windows.Forms.Timer ConDelay;
     }
 }

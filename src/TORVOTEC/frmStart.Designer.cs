@@ -28,6 +28,7 @@ namespace TORVOTEC
             this.cmbComPort = new System.Windows.Forms.ComboBox();
             this.lblSlaveNo = new System.Windows.Forms.Label();
             this.cmbSlaveNo = new System.Windows.Forms.ComboBox();
+            this.btnMonitor = new System.Windows.Forms.Button();
             this.btnShipment = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
@@ -61,12 +62,21 @@ namespace TORVOTEC
             this.cmbSlaveNo.Size = new System.Drawing.Size(60, 20);
             this.cmbSlaveNo.TabIndex = 1;
             // 
+            // btnMonitor
+            // 
+            this.btnMonitor.Location = new System.Drawing.Point(20, 90);
+            this.btnMonitor.Name = "btnMonitor";
+            this.btnMonitor.Size = new System.Drawing.Size(240, 30);
+            this.btnMonitor.TabIndex = 2;
+            this.btnMonitor.Text = "Monitor";
+            this.btnMonitor.Click += new System.EventHandler(this.btnMonitor_Click);
+            // 
             // btnShipment
             // 
-            this.btnShipment.Location = new System.Drawing.Point(20, 90);
+            this.btnShipment.Location = new System.Drawing.Point(20, 210);
             this.btnShipment.Name = "btnShipment";
             this.btnShipment.Size = new System.Drawing.Size(240, 30);
-            this.btnShipment.TabIndex = 2;
+            this.btnShipment.TabIndex = 5;
             this.btnShipment.Text = "出荷検査";
             this.btnShipment.Click += new System.EventHandler(this.btnShipment_Click);
             // 
@@ -74,11 +84,12 @@ namespace TORVOTEC
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(280, 140);
+            this.ClientSize = new System.Drawing.Size(280, 260);
             this.Controls.Add(this.lblComPort);
             this.Controls.Add(this.cmbComPort);
             this.Controls.Add(this.lblSlaveNo);
             this.Controls.Add(this.cmbSlaveNo);
+            this.Controls.Add(this.btnMonitor);
             this.Controls.Add(this.btnShipment);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
@@ -97,6 +108,7 @@ namespace TORVOTEC
         private System.Windows.Forms.ComboBox cmbComPort;
         private System.Windows.Forms.Label lblSlaveNo;
         private System.Windows.Forms.ComboBox cmbSlaveNo;
+        private System.Windows.Forms.Button btnMonitor;
         private System.Windows.Forms.Button btnShipment;
     }
 }

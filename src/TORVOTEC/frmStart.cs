@@ -36,6 +36,37 @@ namespace TORVOTEC
             cmbSlaveNo.Text = txtSlaveNo;
         }
 
+        /// <summary>
+        /// ポートとスレーブ番号を確定する。ポート未選択ならメッセージを出して false
+        /// </summary>
+        private bool SetSelection()
+        {
+            if (cmbComPort.Text == "")
+            {
+                MessageBox.Show("Select the COM port.");
+                return false;
+            }
+            ComPort = cmbComPort.Text;
+            txtSlaveNo = cmbSlaveNo.Text;
+            SlaveNo = Convert.ToInt32(txtSlaveNo, 16);
+            return true;
+        }
+
+        /// <summary>
+        /// 画面を開き、開始画面を閉じる(画面を閉じると新しい開始画面が開く)
+        /// </summary>
+        private void OpenScreen(Form f)
+        {
+            f.Show();
+            Close();
+        }
+
+        private void btnMonitor_Click(object sender, EventArgs e)
+        {
+            if (!SetSelection()) return;
+            OpenScreen(new frmMain());
+        }
+
         private void btnShipment_Click(object sender, EventArgs e)
         {
             Hide();

@@ -28,9 +28,17 @@ namespace TORVOTEC.Properties
             get { return ((int)(this["ShippingSamplingMillSec"])); }
         }
 
-        /// <summary>サンプリング周期の選択肢[ms]</summary>
+        /// <summary>サンプリング周期の選択肢[ms](単体モニタ)</summary>
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("100,200,500,1000")]
+        public string SamplingMS
+        {
+            get { return ((string)(this["SamplingMS"])); }
+        }
+
+        /// <summary>サンプリング周期の選択肢[s](複数台モニタ)</summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("1,2,5,10")]
         public string SamplingSec_Value
         {
             get { return ((string)(this["SamplingSec_Value"])); }

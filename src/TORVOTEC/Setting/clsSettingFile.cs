@@ -52,8 +52,8 @@ namespace TORVOTEC.Setting
         public static string MFGNameFile { get { return GetValue("MFGNameFile", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MFGName.csv")); } }
         /// <summary>ログ画像の保存先(前回の保存先を記憶)</summary>
         public static string LogBmpSaveDir { get { return GetValue("LogBmpSaveDir", ""); } set { SetValue("LogBmpSaveDir", value); } }
-        /// <summary>サンプリングデータ出力先</summary>
-        public static string SamplingOutputDir { get { return GetValue("SamplingOutputDir", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sampling")); } }
+        /// <summary>サンプリングデータ出力先(選んだ保存先を記憶)</summary>
+        public static string SamplingOutputDir { get { return GetValue("SamplingOutputDir", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sampling")); } set { SetValue("SamplingOutputDir", value); } }
         /// <summary>アニメーションGIF出力有無</summary>
         public static bool AnimationGifOutput { get { return bool.Parse(GetValue("AnimationGifOutput", "false")); } }
         /// <summary>アニメーションGIF出力先</summary>
