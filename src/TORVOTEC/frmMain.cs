@@ -430,6 +430,8 @@ namespace TORVOTEC
                     // only being shown while connected. A throw lands in the catch below and
                     // leaves the form half-reset.
                     m_BoardCom.SamplingStop();
+                    // The old link's own disconnect event must not reach a new connection.
+                    m_BoardCom.OnStatusChanged -= BoardCom_OnStatusChanged;
                     m_BoardCom.Disconnect();
                     m_BoardCom = null;
 

@@ -364,7 +364,8 @@ namespace TORVOTEC
                     }
                     if (!File.Exists(StrFileName_CSV))
                     {
-                        clsCSVAccess.Write(StrFileName_CSV, new[] { "" }.Concat(listchInfo.Select(n => n.Name)).ToArray());
+                        // The empty first header cell stands over the elapsed-time column.
+                        clsCSVAccess.Write(StrFileName_CSV, new[] { "," + string.Join(",", listchInfo.Select(n => n.Name)) });
                     }
                     lstDataStr.Insert(0, clsCalcuration.CalcTimeSpan(MeasureMentStartTime, DateTime.Now));
                     clsCSVAccess.Write(StrFileName_CSV, lstDataStr.ToArray());

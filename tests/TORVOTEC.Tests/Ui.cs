@@ -22,9 +22,27 @@ namespace TORVOTEC.Tests
             throw new MissingFieldException(o.GetType().Name, name);
         }
 
-        public static void Call(object o, string method, params object[] args)
+        public static void Set(object o, string name, object value)
         {
-            o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+            o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(o, value);
+        }
+
+        public static object Call(object o, string method, params object[] args)
+        {
+            return o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+        }
+
+        /// <summary>
+        /// A done function that runs the steps in turn: each is asked again until it answers true.
+        /// </summary>
+        public static Func<Form, bool> Steps(params Func<Form, bool>[] steps)
+        {
+            int step = 0;
+            return f =>
+            {
+                while (step < steps.Length && steps[step](f)) step++;
+                return step == steps.Length;
+            };
         }
 
         /// <summary>
@@ -36,6 +54,8 @@ namespace TORVOTEC.Tests
         {
             Form main = null;
             Exception error = null;
+            // forms of earlier runs (their threads have ended) are no dialogs of this one
+            HashSet<Form> before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             ManualResetEvent shown = new ManualResetEvent(false);
             Thread ui = new Thread(() =>
             {
@@ -60,7 +80,8 @@ namespace TORVOTEC.Tests
                 {
                     main.Invoke(new MethodInvoker(() =>
                     {
-                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != main && f.Visible).ToList())
+                        List<Form> dialogs = Application.OpenForms.Cast<Form>().Where(f => f != main && f.Visible && !f.IsDisposed && !before.Contains(f)).ToList();
+                        foreach (Form f in dialogs)
                         {
                             if (f.GetType().Name == "MessageBoxForm")
                             {
@@ -71,7 +92,7 @@ namespace TORVOTEC.Tests
                         }
                         finished = finished || done(main);
                         // closing waits until no dialog is open any more
-                        if (finished && Application.OpenForms.Count == 1)
+                        if (finished && dialogs.Count == 0)
                         {
                             closed = true;
                             main.Close();
