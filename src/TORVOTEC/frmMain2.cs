@@ -1,6 +1,15 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
 using System.IO.Ports;
+using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
+using RS485_Sample.ThreadClass;
+using TORVOTEC.AnimationGIF;
+using TORVOTEC.Properties;
+using TORVOTEC.Setting;
 
 namespace TORVOTEC {
     public partial class frmMain2 : Form {
@@ -8,5 +17,79 @@ namespace TORVOTEC {
         /// Values start at 0 and count up in declaration order, so they can serve as indexes.
         /// </summary>
         private enum enmGraph { Voltage = 0, Current, Power, Temprature, AccelerationX, AccelerationY, AccelerationZ, Frequency, Torque };
+
+        // 基板通信
+        private clsBoardCommunication m_BoardCom = null;
+        // 設定ファイル
+        private clsSettingZipFile SettingZipFile = new clsSettingZipFile();
+        // MFG名称
+        private List<clsMFGNameFile> MFGNameFile = new List<clsMFGNameFile>();
+        // 前回の警告状態
+        private ushort m_ushBeforeErrStatus = 0;
+        // CSV出力中
+        private bool m_bOutputSamplingData = false;
+        // 出力ファイル番号
+        private uint m_SamplingNo = 0;
+        // ファイル分割時間[分]
+        private int m_nSaveLimit = 0;
+        // アニメーションGIF
+        private clsAnimationGif m_AnimationGif = null;
+        // ファイル分割用
+        private Stopwatch spFileDivide = new Stopwatch();
+        // 出力ファイル名
+        private string StrFileName_CSV = "";
+        // 記録開始時刻
+        private DateTime MeasureMentStartTime = DateTime.MinValue;
+        // ログのサンプリング周期[s]
+        private double m_dLogSamplingPiriod = 1;
+
+        // 取得データのヘッダ情報(enmGraphの順)
+        private string[] strHeader = new string[] { "電圧", "電流", "電力", "温度", "加速度X軸", "加速度Y軸", "加速度Z軸", "周波数", "トルク" };
+        // データ単位
+        private string[] strSettingUnit = new string[] { "[V]", "[A]", "[W]", "[℃]", "[m/s2]", "[m/s2]", "[m/s2]", "[Hz]", "[N・m]" };
+        // 系列の色
+        private Color[] clrLine = new Color[] { Color.Blue, Color.Green, Color.Red, Color.Purple, Color.Brown, Color.Teal, Color.Magenta, Color.Olive, Color.DarkOrange };
+        // 系列ごとの目盛(1目盛の値)の選択肢
+        private string[][] strScale = new string[][] {
+            new[] { "50", "100", "250", "500" },
+            new[] { "1", "5", "10", "50" },
+            new[] { "10", "50", "100", "500", "1000" },
+            new[] { "50", "100", "150" },
+            new[] { "1", "5", "10", "20" },
+            new[] { "1", "5", "10", "20" },
+            new[] { "1", "5", "10", "20" },
+            new[] { "10", "50", "100" },
+            new[] { "10", "50", "100", "500" } };
+        // 系列ごとの現在の目盛
+        private List<string> m_ListInterval = new List<string>();
+
+        private List<ComboBox> listCmbSeries = new List<ComboBox>();
+        private List<TextBox> RealData = new List<TextBox>();
+        // グラフ用の列情報
+        private List<ChannelInfo> listchInfo = new List<ChannelInfo>();
+
+        public frmMain2() {
+            InitializeComponent();
+
+            listCmbSeries.AddRange(new[] { cmbSeries0, cmbSeries1, cmbSeries2, cmbSeries3, cmbSeries4, cmbSeries5, cmbSeries6, cmbSeries7, cmbSeries8 });
+            RealData.AddRange(new[] { textBox1, textBox2, textBox3, textBox4, textBox5, textBox6, textBox7, textBox8, textBox9 });
+            for (int i = 0; i < strHeader.Length; i++) {
+                listchInfo.Add(new ChannelInfo() { Name = strHeader[i] + strSettingUnit[i] });
+                m_ListInterval.Add(strScale[i][1]);
+                listCmbSeries[i].Items.AddRange(strScale[i]);
+            }
+            InitGraph(0);
+            for (int i = 0; i < strHeader.Length; i++) {
+                listCmbSeries[i].SelectedIndex = 1;
+                SetSeriesSelect(i, false);
+            }
+            for (int i = 0; i <= 16; i++) {
+                cmbSlaveNo.Items.Add(i.ToString("X"));
+            }
+            cmbSamplingMS.DataSource = Settings.Default.SamplingMS.Split(',').ToList();
+            cmbGraphLimit.DataSource = Settings.Default.SamplingPeriod.Split(',').ToList();
+            cmbSaveLimit.DataSource = Settings.Default.SamplingSaveLimit.Split(',').ToList();
+            cbLog.SelectedIndex = 0;
+        }
     }
 }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-using RS485_Sample;
+using ThreadClass = RS485_Sample.ThreadClass;
 
 namespace TORVOTEC
 {

@@ -29,6 +29,7 @@ namespace TORVOTEC
             this.lblSlaveNo = new System.Windows.Forms.Label();
             this.cmbSlaveNo = new System.Windows.Forms.ComboBox();
             this.btnMonitor = new System.Windows.Forms.Button();
+            this.btnIoT = new System.Windows.Forms.Button();
             this.btnShipment = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
@@ -71,6 +72,15 @@ namespace TORVOTEC
             this.btnMonitor.Text = "Monitor";
             this.btnMonitor.Click += new System.EventHandler(this.btnMonitor_Click);
             // 
+            // btnIoT
+            // 
+            this.btnIoT.Location = new System.Drawing.Point(20, 130);
+            this.btnIoT.Name = "btnIoT";
+            this.btnIoT.Size = new System.Drawing.Size(240, 30);
+            this.btnIoT.TabIndex = 3;
+            this.btnIoT.Text = "IoT monitor";
+            this.btnIoT.Click += new System.EventHandler(this.btnIoT_Click);
+            // 
             // btnShipment
             // 
             this.btnShipment.Location = new System.Drawing.Point(20, 210);
@@ -90,6 +100,7 @@ namespace TORVOTEC
             this.Controls.Add(this.lblSlaveNo);
             this.Controls.Add(this.cmbSlaveNo);
             this.Controls.Add(this.btnMonitor);
+            this.Controls.Add(this.btnIoT);
             this.Controls.Add(this.btnShipment);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
@@ -109,6 +120,7 @@ namespace TORVOTEC
         private System.Windows.Forms.Label lblSlaveNo;
         private System.Windows.Forms.ComboBox cmbSlaveNo;
         private System.Windows.Forms.Button btnMonitor;
+        private System.Windows.Forms.Button btnIoT;
         private System.Windows.Forms.Button btnShipment;
     }
 }

@@ -67,6 +67,12 @@ namespace TORVOTEC
             OpenScreen(new frmMain());
         }
 
+        private void btnIoT_Click(object sender, EventArgs e)
+        {
+            if (!SetSelection()) return;
+            OpenScreen(new frmMain2());
+        }
+
         private void btnShipment_Click(object sender, EventArgs e)
         {
             Hide();
