@@ -16,27 +16,30 @@ namespace TORVOTEC.Tests
     [Collection("board")]
     public class MonitorTests
     {
-        private static Func<Form> Open(BoardLine line, int slave = 1)
+        /// <summary>
+        /// The start screen's choice of port and slave, then the screen that it opens.
+        /// </summary>
+        internal static Func<Form> Open(BoardLine line, Func<Form> screen = null)
         {
             frmStart.ComPort = line.Port;
-            frmStart.SlaveNo = slave;
-            frmStart.txtSlaveNo = slave.ToString("X");
-            return () => new frmMain();
+            frmStart.SlaveNo = 1;
+            frmStart.txtSlaveNo = "1";
+            return screen ?? (() => new frmMain());
         }
 
-        private static string Text(Form f, string name) { return Ui.Get<Control>(f, name).Text; }
+        internal static string Text(Form f, string name) { return Ui.Get<Control>(f, name).Text; }
 
-        private static bool Connected(Form f) { return Text(f, "lblConStatus") == "Connection OK" && Text(f, "txtVersion") != ""; }
+        internal static bool Connected(Form f) { return Text(f, "lblConStatus") == "Connection OK" && Text(f, "txtVersion") != ""; }
 
         /// <summary>
         /// Posts the button's click handler (a dialog it opens must not block the driver).
         /// </summary>
-        private static void Click(Form f, string button)
+        internal static void Click(Form f, string button)
         {
             f.BeginInvoke(new MethodInvoker(() => Ui.Call(f, button + "_Click", Ui.Get<Button>(f, button), EventArgs.Empty)));
         }
 
-        private static void Login(Form f, string password)
+        internal static void Login(Form f, string password)
         {
             if (f is frmLogIn)
             {

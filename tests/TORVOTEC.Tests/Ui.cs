@@ -78,7 +78,7 @@ namespace TORVOTEC.Tests
                 Thread.Sleep(50);
                 try
                 {
-                    main.Invoke(new MethodInvoker(() =>
+                    IAsyncResult step = main.BeginInvoke(new MethodInvoker(() =>
                     {
                         List<Form> dialogs = Application.OpenForms.Cast<Form>().Where(f => f != main && f.Visible && !f.IsDisposed && !before.Contains(f)).ToList();
                         foreach (Form f in dialogs)
@@ -98,6 +98,9 @@ namespace TORVOTEC.Tests
                             main.Close();
                         }
                     }));
+                    // a step that blocks the UI thread ends the run instead of hanging it
+                    if (!step.AsyncWaitHandle.WaitOne(TimeSpan.FromMilliseconds(Math.Max(0, (end - DateTime.Now).TotalMilliseconds)))) break;
+                    main.EndInvoke(step);
                 }
                 catch (Exception ex) { error = error ?? ex; break; }
             }
