@@ -13,11 +13,12 @@ namespace TORVOTEC.Tests
     public sealed class BoardLine : IDisposable
     {
         public static readonly string Root = FindRoot();
-        public readonly string Port = "/tmp/torvotec-test-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        public readonly string Port;
         private readonly Process process;
 
-        public BoardLine(string data = null)
+        public BoardLine(string data = null, string port = null)
         {
+            Port = port ?? "/tmp/torvotec-test-" + Guid.NewGuid().ToString("N").Substring(0, 8);
             process = Process.Start(new ProcessStartInfo("bash", string.Join(" ", Path.Combine(Root, "stubs/board/start"), Port, data ?? Path.Combine(Root, "stubs/board/board.txt")))
             { UseShellExecute = false });
             for (int i = 0; i < 100 && !File.Exists(Port); i++) Thread.Sleep(50);
