@@ -192,15 +192,9 @@ namespace TORVOTEC
         private void btnMFGNameSave_Click(object sender, EventArgs e)
         {
             if (txtMFGNo.Text == "") return;
-            MFGNameFile.RemoveAll(n => n.MFGNo == txtMFGNo.Text);
-            MFGNameFile.Add(new clsMFGNameFile() { MFGNo = txtMFGNo.Text, MFGName = txtMFGName.Text });
             try
             {
-                clsCSVAccess.DeleteFile(clsSettingFile.MFGNameFile);
-                foreach (clsMFGNameFile file in MFGNameFile)
-                {
-                    clsCSVAccess.Write(clsSettingFile.MFGNameFile, file.MFGNo, file.MFGName);
-                }
+                clsMFGNameFile.Save(clsSettingFile.MFGNameFile, MFGNameFile, txtMFGNo.Text, txtMFGName.Text);
                 MessageBox.Show("Saved the MFG name.");
             }
             catch (Exception ex)

@@ -188,6 +188,8 @@ namespace TORVOTEC.Tests
                     f => Text(f, "lblLoginMode") == "Master login" && Text(f, "txtErrCount") == "3",
                     f => { Ui.Get<TextBox>(f, "txtMFGNo").Text = "M000000007"; Click(f, "btnWriteMFGNo"); return true; },
                     f => Text(f, "txtMFGNo") == "M000000007" && messages.Any(m => m.Contains("Succeeded to write the MFG No.")),
+                    f => { Ui.Get<TextBox>(f, "txtMFGName").Text = "Line Z"; Click(f, "btnMFGNameSave"); return true; },
+                    f => messages.Contains("Saved the MFG name."),
                     f => { Click(f, "btnClearErrCnt"); return true; },
                     f => messages.Contains("Clear trip count."),
                     f => { Click(f, "btnOn"); return true; },
@@ -196,6 +198,7 @@ namespace TORVOTEC.Tests
                     f => messages.Contains("Stopped.")), messages, 40);
 
                 Assert.Equal(new[] { "Login" }, modes);
+                Assert.Contains("M000000007,Line Z", File.ReadAllLines(TORVOTEC.Setting.clsSettingFile.MFGNameFile));
             }
         }
 

@@ -19,5 +19,19 @@ namespace TORVOTEC.Setting
             return Utility.clsCSVAccess.Read(FileName).Where(r => 2 <= r.Length)
                 .Select(r => new clsMFGNameFile { MFGNo = r[0], MFGName = r[1] }).ToList();
         }
+
+        /// <summary>
+        /// MFG番号の名称を登録し、ファイル全体を書き直す
+        /// </summary>
+        public static void Save(string FileName, List<clsMFGNameFile> lstFile, string MFGNo, string MFGName)
+        {
+            lstFile.RemoveAll(n => n.MFGNo == MFGNo);
+            lstFile.Add(new clsMFGNameFile { MFGNo = MFGNo, MFGName = MFGName });
+            Utility.clsCSVAccess.DeleteFile(FileName);
+            foreach (clsMFGNameFile file in lstFile)
+            {
+                Utility.clsCSVAccess.Write(FileName, file.MFGNo, file.MFGName);
+            }
+        }
     }
 }
