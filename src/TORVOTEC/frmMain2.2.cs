@@ -356,6 +356,11 @@ namespace TORVOTEC
             m_BoardCom.ReadData(1, "IV入力レジスタ全取得1", OnDataReadEvent);
             m_BoardCom.ReadData(1, "IV入力レジスタ全取得2", OnDataReadEvent);
             m_BoardCom.ReadData(1, "IV保持レジスタ一部取得", OnDataReadEvent);
+            // the trip count is shown to the master only
+            if (m_BoardCom.LoginMode == LOGIN_MODE.LOGIN_MASTER)
+            {
+                m_BoardCom.ReadData(1, "真)トリップ回数", OnDataReadEvent);
+            }
             tmErrCheck.Start();
         }
 

@@ -67,6 +67,11 @@ namespace TORVOTEC
             m_BoardCom.ReadData(1, "入力レジスタ全取得1", OnDataReadEvent);
             m_BoardCom.ReadData(1, "入力レジスタ全取得2", OnDataReadEvent);
             m_BoardCom.ReadData(1, "保持レジスタ全取得", OnDataReadEvent);
+            // the trip count is shown to the master only
+            if (m_BoardCom.LoginMode == LOGIN_MODE.LOGIN_MASTER)
+            {
+                m_BoardCom.ReadData(1, "真)異常回数", OnDataReadEvent);
+            }
             tmErrCheck.Start();
         }
 

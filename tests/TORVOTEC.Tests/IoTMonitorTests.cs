@@ -184,7 +184,8 @@ namespace TORVOTEC.Tests
                     f => { Click(f, "btnLogin"); return true; },
                     f => Text(f, "lblLoginMode") == "Master login",
                     f => { Click(f, "btnParam"); return true; },
-                    f => dialog != null && Text(dialog, "cmbMaxA1T") == "100",
+                    // the master's read ends with the acceleration averages and DIP switches
+                    f => dialog != null && Text(dialog, "cmbMaxA1T") == "100" && !Ui.Get<bool>(dialog, "m_ReadData"),
                     f => { Ui.Get<ComboBox>(dialog, "cmbMaxA1T").Text = "300"; dialog.BeginInvoke(new MethodInvoker(() => Ui.Call(dialog, "btnWrite_Click", dialog, EventArgs.Empty))); return true; },
                     f => messages.Any(m => m.StartsWith("Enter in the range of")),
                     f => { Ui.Get<ComboBox>(dialog, "cmbMaxA1T").Text = "50"; dialog.BeginInvoke(new MethodInvoker(() => Ui.Call(dialog, "btnWrite_Click", dialog, EventArgs.Empty))); return true; },

@@ -176,6 +176,8 @@ namespace TORVOTEC.Tests
                 List<string> messages = new List<string>();
                 Queue<string> passwords = new Queue<string>(new[] { "9999", "1234", "maint" });
                 List<string> modes = new List<string>();
+                // a new MFG No, which has no name yet
+                string mfg = "M" + (DateTime.Now.Ticks % 1000000000).ToString("D9");
                 Ui.Run(Open(line), f => Login(f, passwords.Dequeue()), Ui.Steps(
                     f => Connected(f),
                     f => { Click(f, "btnLogin"); return true; },
@@ -186,8 +188,9 @@ namespace TORVOTEC.Tests
                     f => !Ui.Get<Label>(f, "lblLoginMode").Visible && Text(f, "btnLogin") == "Login",
                     f => { Click(f, "btnLogin"); return true; },
                     f => Text(f, "lblLoginMode") == "Master login" && Text(f, "txtErrCount") == "3",
-                    f => { Ui.Get<TextBox>(f, "txtMFGNo").Text = "M000000007"; Click(f, "btnWriteMFGNo"); return true; },
-                    f => Text(f, "txtMFGNo") == "M000000007" && messages.Any(m => m.Contains("Succeeded to write the MFG No.")),
+                    f => { Ui.Get<TextBox>(f, "txtMFGNo").Text = mfg; Ui.Get<TextBox>(f, "txtMFGName").Text = "?"; Click(f, "btnWriteMFGNo"); return true; },
+                    // the read-back shows the MFG No with its (still unknown) name
+                    f => Text(f, "txtMFGNo") == mfg && Text(f, "txtMFGName") == "" && messages.Any(m => m.Contains("Succeeded to write the MFG No.")),
                     f => { Ui.Get<TextBox>(f, "txtMFGName").Text = "Line Z"; Click(f, "btnMFGNameSave"); return true; },
                     f => messages.Contains("Saved the MFG name."),
                     f => { Click(f, "btnClearErrCnt"); return true; },
@@ -198,7 +201,7 @@ namespace TORVOTEC.Tests
                     f => messages.Contains("Stopped.")), messages, 40);
 
                 Assert.Equal(new[] { "Login" }, modes);
-                Assert.Contains("M000000007,Line Z", File.ReadAllLines(TORVOTEC.Setting.clsSettingFile.MFGNameFile));
+                Assert.Contains(mfg + ",Line Z", File.ReadAllLines(TORVOTEC.Setting.clsSettingFile.MFGNameFile));
             }
         }
 
