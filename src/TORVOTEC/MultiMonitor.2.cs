@@ -553,7 +553,7 @@ namespace TORVOTEC
                     m_BoardCom = null;
                 }
 
-                btnStop_Value.PerformClick(); // 停止ボタンクリック処理を呼び出す
+                btnStop_Click(btnStop_Value, EventArgs.Empty); // 停止ボタンクリック処理を呼び出す
                 tmConChange.Stop();
                 tmTxtupdate.Stop();
                 tmConChangeGraph.Stop();
@@ -659,10 +659,10 @@ namespace TORVOTEC
                                 m_BoardCom.SamplingStop();    //  サンプリング停止させる
                                 m_BoardCom.Disconnect();
                                 m_BoardCom = null;
-                                // PerformClick on the stop button runs the same stop logic the
-                                // user would trigger, so any CSV recording in progress is ended by
-                                // the stop button's own handler.
-                                btnStop_Value.PerformClick(); // 停止ボタンクリック処理を呼び出す
+                                // The stop button's own handler runs the same stop logic the user
+                                // would trigger (PerformClick does nothing while the monitor tab is
+                                // hidden), so any CSV recording in progress is ended.
+                                btnStop_Click(btnStop_Value, EventArgs.Empty); // 停止ボタンクリック処理を呼び出す
                                 tmConChange.Stop();
                                 tmTxtupdate.Stop();
                                 tmConChangeGraph.Stop();

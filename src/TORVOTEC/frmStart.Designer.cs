@@ -30,6 +30,7 @@ namespace TORVOTEC
             this.cmbSlaveNo = new System.Windows.Forms.ComboBox();
             this.btnMonitor = new System.Windows.Forms.Button();
             this.btnIoT = new System.Windows.Forms.Button();
+            this.btnMulti = new System.Windows.Forms.Button();
             this.btnShipment = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
@@ -81,6 +82,15 @@ namespace TORVOTEC
             this.btnIoT.Text = "IoT monitor";
             this.btnIoT.Click += new System.EventHandler(this.btnIoT_Click);
             // 
+            // btnMulti
+            // 
+            this.btnMulti.Location = new System.Drawing.Point(20, 170);
+            this.btnMulti.Name = "btnMulti";
+            this.btnMulti.Size = new System.Drawing.Size(240, 30);
+            this.btnMulti.TabIndex = 4;
+            this.btnMulti.Text = "Multi monitor";
+            this.btnMulti.Click += new System.EventHandler(this.btnMulti_Click);
+            // 
             // btnShipment
             // 
             this.btnShipment.Location = new System.Drawing.Point(20, 210);
@@ -101,6 +111,7 @@ namespace TORVOTEC
             this.Controls.Add(this.cmbSlaveNo);
             this.Controls.Add(this.btnMonitor);
             this.Controls.Add(this.btnIoT);
+            this.Controls.Add(this.btnMulti);
             this.Controls.Add(this.btnShipment);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
@@ -121,6 +132,7 @@ namespace TORVOTEC
         private System.Windows.Forms.ComboBox cmbSlaveNo;
         private System.Windows.Forms.Button btnMonitor;
         private System.Windows.Forms.Button btnIoT;
+        private System.Windows.Forms.Button btnMulti;
         private System.Windows.Forms.Button btnShipment;
     }
 }

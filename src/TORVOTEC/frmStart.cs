@@ -73,6 +73,14 @@ namespace TORVOTEC
             OpenScreen(new frmMain2());
         }
 
+        /// <summary>
+        /// マルチモニタはポートを自分で選ぶ
+        /// </summary>
+        private void btnMulti_Click(object sender, EventArgs e)
+        {
+            OpenScreen(new MultiMonitor());
+        }
+
         private void btnShipment_Click(object sender, EventArgs e)
         {
             Hide();

@@ -1301,8 +1301,9 @@ namespace TORVOTEC
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Switching tabs stops saving, all five timers and the timeout. Both tabs share
-            // comChangeCnt and the data arrays, so only one polling loop may run.
-            btnStop_Value.PerformClick();
+            // comChangeCnt and the data arrays, so only one polling loop may run. The stop handler
+            // is called directly: PerformClick does nothing once the monitor tab is hidden.
+            btnStop_Click(btnStop_Value, EventArgs.Empty);
             tmConChange.Stop();
             tmTxtupdate.Stop();
             tmConChangeGraph.Stop();
