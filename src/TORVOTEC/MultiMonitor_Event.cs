@@ -39,13 +39,22 @@ namespace TORVOTEC
         }
 
         /// <summary>
+        /// スレーブ conNo (1～16) の表示値(Initialtextbox の並び)
+        /// </summary>
+        private TextBox[] UnitBoxes(int conNo)
+        {
+            return new[] { textBoxes1, textBoxes2, textBoxes3, textBoxes4, textBoxes5, textBoxes6, textBoxes7, textBoxes8,
+                           textBoxes9, textBoxes10, textBoxes11, textBoxes12, textBoxes13, textBoxes14, textBoxes15, textBoxes16 }[conNo - 1];
+        }
+
+        /// <summary>
         /// 行の表示値を消し、未応答の色にする
         /// </summary>
         private void ClearText(int conNo)
         {
-            foreach (Control ctrl in UnitPanel(conNo).Controls)
+            foreach (TextBox box in UnitBoxes(conNo))
             {
-                if (ctrl is TextBox) ctrl.Text = "";
+                box.Text = "";
             }
             SetErrStatus(0, conNo);
             tableLayerColor(false, conNo);
@@ -73,12 +82,13 @@ namespace TORVOTEC
         /// </summary>
         private void SetErrStatus(byte ushData, int conNo)
         {
-            string[] strBox = { "txtPow", "txtTorque", "txtTemp", "txtAccX", "txtAccY", "txtAccZ" };
-            int[] nMask = { 0x0F, 0x0F, 0x20, 0x40, 0x40, 0x40 };
-            for (int i = 0; i < strBox.Length; i++)
+            // 電力、温度、加速度X・Y・Z、トルク(strHeader の列)
+            int[] nColumn = { 2, 3, 4, 5, 6, 8 };
+            int[] nMask = { 0x0F, 0x20, 0x40, 0x40, 0x40, 0x0F };
+            for (int i = 0; i < nColumn.Length; i++)
             {
                 bool bErr = (ushData & nMask[i]) != 0;
-                Control box = Controls.Find(strBox[i] + conNo, true)[0];
+                TextBox box = UnitBoxes(conNo)[nColumn[i]];
                 box.BackColor = bErr ? Color.Red : Color.White;
                 box.ForeColor = bErr ? Color.White : Color.Black;
             }
@@ -178,20 +188,22 @@ namespace TORVOTEC
         private void InitGraphRealTime(int nChart)
         {
             Chart chart = new[] { chartAnalog1, chartAnalog2, chartAnalog3, chartAnalog4 }[nChart - 1];
+            int nLimitMin = CalcGraphLimigMin();
             chart.Series.Clear();
-            chart.ChartAreas[0].AxisX.Maximum = CalcGraphLimigMin() * 60;
-            chart.ChartAreas[0].AxisX.Interval = CalcGraphLimigMin() * 6;
+            chart.ChartAreas[0].AxisX.Maximum = nLimitMin * 60;
+            chart.ChartAreas[0].AxisX.Interval = nLimitMin * 6;
             ThinlistCnt[nChart - 1] = 0;
-            List<ChannelInfo>[] lists = { new[] { listchInfo1, listchInfo2, listchInfo3, listchInfo4 }[nChart - 1],
-                                          new[] { ThinlistchInfo1, ThinlistchInfo2, ThinlistchInfo3, ThinlistchInfo4 }[nChart - 1] };
-            foreach (List<ChannelInfo> list in lists)
+            // 全データはサンプリング周期ごと、間引きデータは最大1000件
+            List<ChannelInfo> listchInfo = new[] { listchInfo1, listchInfo2, listchInfo3, listchInfo4 }[nChart - 1];
+            List<ChannelInfo> ThinlistchInfo = new[] { ThinlistchInfo1, ThinlistchInfo2, ThinlistchInfo3, ThinlistchInfo4 }[nChart - 1];
+            long nSaveTime = nLimitMin * 60 * 1000;
+            for (int i = 0; i < listchInfo.Count; i++)
             {
-                foreach (ChannelInfo info in list)
-                {
-                    info.ClearAllData();
-                    info.ValueSaveTime = CalcGraphLimigMin() * 60 * 1000;
-                    info.ValueNum_Max = list == lists[0] ? (long)(info.ValueSaveTime / CalcSamplingRate()) + 1 : 1000;
-                }
+                listchInfo[i].ClearAllData();
+                listchInfo[i].ValueSaveTime = ThinlistchInfo[i].ValueSaveTime = nSaveTime;
+                listchInfo[i].ValueNum_Max = (long)(nSaveTime / CalcSamplingRate()) + 1;
+                ThinlistchInfo[i].ClearAllData();
+                ThinlistchInfo[i].ValueNum_Max = 1000;
             }
         }
 
