@@ -301,11 +301,16 @@ namespace TORVOTEC
                                     AddListData("出荷検査処理が異常終了しました。");
                                     m_IsSampling = false;
                                 }
+                                // The lost link's later events (more failures, the end of its
+                                // sampling) must reach neither this run nor the next link.
+                                this.m_BoardCom.OnStatusChanged -= this.BoardCom_OnStatusChanged;
+                                m_BoardCom.SamplingStop();
                                 if (m_BoardCom != null && m_BoardCom.Connected == true)
                                 {
-                                    m_BoardCom.SamplingStop();
                                     this.m_BoardCom.Disconnect();
                                 }
+                                // Its failures already queued find no link (未接続 above).
+                                this.m_BoardCom = null;
                                 // エラーメッセージ表示
                                 MessageBox.Show("接続に失敗しました");
                                 btnShipment.Enabled = false;

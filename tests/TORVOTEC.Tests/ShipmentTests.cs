@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -83,6 +84,40 @@ namespace TORVOTEC.Tests
                     Assert.Contains(notes, n => n.Contains(step));
                 string csv = Directory.GetFiles(TORVOTEC.Setting.clsSettingFile.SamplingOutputDir, "*_M000000002.csv").OrderBy(n => n).Last();
                 Assert.True(File.ReadAllLines(csv).Length > 5);
+            }
+        }
+
+        [Fact]
+        public void ALostLineFailsTheRunOnceAndTheNextRunCompletes()
+        {
+            BoardLine line = new BoardLine();
+            try
+            {
+                List<string> messages = new List<string>();
+                bool waiting = false;
+                DateTime started = DateTime.MaxValue;
+                List<string> notes = null;
+                Func<Form, bool> master = f => Ui.Get<clsBoardCommunication>(f, "m_BoardCom") != null && Ui.Get<Label>(f, "lblLoginMode").Visible && Ui.Get<Button>(f, "btnShipment").Enabled;
+                Action<Form> click = f => f.BeginInvoke(new MethodInvoker(Ui.Get<Button>(f, "btnShipment").PerformClick));
+                Ui.Run(() => new frmShipment(),
+                    // the port is picked again once the board is back
+                    f => { if (!(f is frmSelectComPort) || !waiting) Answer(f, line.Port, "S12M000000006"); },
+                    Ui.Steps(
+                        f => { if (master(f)) click(f); return master(f); },
+                        f => { notes = Notes(f); if (notes.Any(n => n.Contains("製品検査を開始します。"))) started = started < DateTime.Now ? started : DateTime.Now; return DateTime.Now - started > TimeSpan.FromSeconds(3); },
+                        f => { waiting = true; line.Dispose(); return true; },
+                        f => Notes(f).Any(n => n.EndsWith("出荷検査処理が異常終了しました。")),
+                        f => { line = new BoardLine(null, line.Port); waiting = false; return true; },
+                        f => { if (master(f)) click(f); return master(f); },
+                        f => { notes = Notes(f); return notes.Any(n => n.EndsWith("出荷検査処理が完了しました。")); }), messages, 90);
+
+                Assert.Single(notes, n => n.EndsWith("出荷検査処理が異常終了しました。"));
+                Assert.Single(notes, n => n.EndsWith("出荷検査処理が完了しました。"));   // the second run only
+                Assert.Single(messages, m => m == "接続に失敗しました");
+            }
+            finally
+            {
+                line.Dispose();
             }
         }
 
