@@ -554,8 +554,8 @@ namespace TORVOTEC
                                     btnConnect.Text = "Disconnect";
                                     btnConnect.PerformClick();
                                     lblConStatus.Visible = true;
-                                    // Connect becomes clickable again only on this failure path. A
-                                    // successful connect leaves it disabled.
+                                    // The connect timer's tick has enabled the button already,
+                                    // unless the failure came before it.
                                     btnConnect.Enabled = true;                          //切断時にのみ押下可能にする
                                     cmbSlaveNo.Enabled = true;
                                     ConDelay.Stop();
@@ -589,9 +589,10 @@ namespace TORVOTEC
                                         lblErrCount.Visible = true;
                                         txtErrCount.Visible = true;
 
-                                        // Both login modes copy the board's password into the box.
-                                        // Logout blanks and hides it.
+                                        // Both login modes copy the board's password into the box,
+                                        // where a new one can be typed. Logout blanks and hides it.
                                         txtPwd.Text = m_BoardCom.Password;
+                                        txtPwd.ReadOnly = false;
                                         txtMFGNo.ReadOnly = false;
                                         btnWriteMFGNo.Visible = true;
                                         txtProductCd.ReadOnly = false;
@@ -625,6 +626,7 @@ namespace TORVOTEC
                                         btnWriteProductCode.Visible = false;            //一般ユーザのため不可視
 
                                         txtPwd.Text = m_BoardCom.Password;
+                                        txtPwd.ReadOnly = false;
                                         txtPwd.Visible = true;
                                         cbPwdShow.Visible = true;
                                         btnPwdChange.Visible = true;
@@ -647,6 +649,7 @@ namespace TORVOTEC
                                         btnWriteProductCode.Visible = false;
 
                                         txtPwd.Text = "";
+                                        txtPwd.ReadOnly = true;
                                         txtPwd.Visible = false;
                                         cbPwdShow.Visible = false;
                                         btnPwdChange.Visible = false;
@@ -658,6 +661,8 @@ namespace TORVOTEC
                             case clsBoardCommunication.EVENT_TYPE.READ_COMPLETE_POWER_CYCLE:
                                 // Any value other than a true 50 Hz flag is shown as 60.
                                 txtPowerCycle.Text = m_BoardCom.Power_50Hz == true ? "50" : "60";
+                                // The settings torque depends on the frequency, now known.
+                                UpdateInputReg();
                                 break;
                             case clsBoardCommunication.EVENT_TYPE.SAMPLING_COMPLETE:
                                 // The board ending a sampling run goes through the same stop path

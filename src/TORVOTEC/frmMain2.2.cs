@@ -58,6 +58,7 @@ namespace TORVOTEC
             if (m_BoardCom == null) return;
             lblConStatus.Visible = true;
             btnConnect.Text = "Disconnect";
+            btnConnect.Enabled = true;
         }
 
         private void DropDown_DisConnect(object sender, EventArgs e)
@@ -155,6 +156,8 @@ namespace TORVOTEC
                             break;
                         case clsBoardCommunication.EVENT_TYPE.CONNECT_FAILED:
                             cmbSlaveNo.Enabled = true;
+                            // one lost line can report more than once: the first one has disconnected
+                            if (m_BoardCom == null) break;
                             lblConStatus.Text = "Connection NG";
                             btnConnect.Text = "Disconnect";
                             btnConnect_Click(this, EventArgs.Empty);
@@ -198,6 +201,7 @@ namespace TORVOTEC
             lblLoginMode.Visible = bLogin;
             btnLogin.Text = bLogin ? "Logout" : "Login";
             txtPwd.Text = bLogin ? m_BoardCom.Password : "";
+            txtPwd.ReadOnly = !bLogin;
             txtPwd.Visible = cbPwdShow.Visible = btnPwdChange.Visible = bLogin;
             btnResetErr.Visible = btnClearLog.Visible = btnClearErrCnt.Visible = bMaster;
             lblErrCount.Visible = txtErrCount.Visible = btnWriteErrCount.Visible = bMaster;
@@ -511,11 +515,13 @@ namespace TORVOTEC
                     lstDataStr.Add(DataConvert(lstData[i], i));
                     listchInfo[i].AddReadData(lstDataStr[i]);
                 }
+                // the UI gets its own copy: the CSV row below puts the time in front
+                string[] shown = lstDataStr.ToArray();
                 this.BeginInvoke((MethodInvoker)(() =>
                 {
-                    for (int i = 0; i < RealData.Count && i < lstDataStr.Count; i++)
+                    for (int i = 0; i < RealData.Count && i < shown.Length; i++)
                     {
-                        RealData[i].Text = lstDataStr[i];
+                        RealData[i].Text = shown[i];
                     }
                 }));
                 if (m_bOutputSamplingData)
@@ -543,14 +549,16 @@ namespace TORVOTEC
 
         #region ログ
         /// <summary>
-        /// ログのサンプリング周期を読み、bReadLog ならば選択中のログ(9ブロック)を読む
+        /// ログ取得間隔(パラメータ画面の共通設定)を読んで表示し、bReadLog ならば選択中のログ(9ブロック)を読む
         /// </summary>
         private void GetLogData(bool bReadLog)
         {
             if (m_BoardCom == null) return;
-            m_BoardCom.GetLogSamplingPriod((lstData, ErrCode, ErrMsg) =>
+            m_BoardCom.ReadData(1, "ログ取得間隔", (RegType, DataName, bResult, ErrMsg, lstData) =>
             {
-                if (ErrMsg == "") m_dLogSamplingPiriod = lstData[0] << 8 | lstData[1];
+                if (ErrMsg != "") return;
+                m_dLogSamplingPiriod = double.Parse(lstData[0]);
+                this.BeginInvoke((MethodInvoker)(() => txtLogT.Text = lstData[0]));
             });
             int nLogNo;
             if (bReadLog && int.TryParse(cbLog.Text, out nLogNo))
@@ -570,7 +578,8 @@ namespace TORVOTEC
                     listchInfo[nCh].AddReadData(DataConvert(lstlstData[nCh][nCnt], nCh));
                 }
             }
-            this.BeginInvoke((MethodInvoker)(() => DrawGraph()));
+            // the axis follows the log interval read before the log
+            this.BeginInvoke((MethodInvoker)(() => { InitGraph(20 * m_dLogSamplingPiriod); DrawGraph(); }));
         }
 
         private void cbLog_SelectedIndexChanged(object sender, EventArgs e)

@@ -29,6 +29,7 @@ namespace TORVOTEC
             if (m_BoardCom == null) return;
             lblConStatus.Visible = true;
             btnConnect.Text = "Disconnect";
+            btnConnect.Enabled = true;
             btnPrmUpdate.Enabled = true;
         }
 
@@ -232,6 +233,8 @@ namespace TORVOTEC
         {
             if (tabMode.SelectedIndex == 0)
             {
+                // a disconnect greys the current-value boxes
+                foreach (TextBox txt in RealData) txt.Enabled = true;
                 SamplingStart();
             }
         }
@@ -344,11 +347,13 @@ namespace TORVOTEC
                     }
                     lstDataStr.Add(strResult);
                 }
+                // the UI gets its own copy: the CSV row below puts the time in front
+                string[] shown = lstDataStr.ToArray();
                 this.BeginInvoke((MethodInvoker)(() =>
                 {
-                    for (int i = 0; i < RealData.Count && i < lstDataStr.Count; i++)
+                    for (int i = 0; i < RealData.Count && i < shown.Length; i++)
                     {
-                        RealData[i].Text = lstDataStr[i];
+                        RealData[i].Text = shown[i];
                     }
                 }));
 
@@ -379,14 +384,14 @@ namespace TORVOTEC
 
         #region ログ
         /// <summary>
-        /// ログのサンプリング周期を読み、bReadLog ならば選択中のログを読む
+        /// ログ間隔(パラメータ画面の共通設定)を読み、bReadLog ならば選択中のログを読む
         /// </summary>
         private void GetLogData(bool bReadLog)
         {
             if (m_BoardCom == null) return;
-            m_BoardCom.GetLogSamplingPriod((lstData, ErrCode, ErrMsg) =>
+            m_BoardCom.ReadData(1, "ログ間隔", (RegType, DataName, bResult, ErrMsg, lstData) =>
             {
-                if (ErrMsg == "") m_dLogSamplingPiriod = lstData[0] << 8 | lstData[1];
+                if (ErrMsg == "") m_dLogSamplingPiriod = double.Parse(lstData[0]);
             });
             int nLogNo;
             if (bReadLog && int.TryParse(cbLog.Text, out nLogNo))
@@ -472,17 +477,15 @@ namespace TORVOTEC
         {
             if (tabMode.SelectedIndex == 0)
             {
-                if (SamplingStartTime != DateTime.MinValue)
-                {
-                    lblSamplingTime.Text = clsCalcuration.CalcTimeSpan(MeasureMentStartTime, DateTime.Now);
-                }
+                lblSamplingTime.Text = m_bOutputSamplingData ? clsCalcuration.CalcTimeSpan(MeasureMentStartTime, DateTime.Now) : "00:00:00.000";
                 DrawGraph(ThinlistchInfo);
             }
             else
             {
-                // The log is drawn once after it has been read.
+                // The log is drawn once after it has been read, on the axis of the log interval read before it.
                 tmUpdate.Stop();
                 m_ErrLogWriting = false;
+                InitGraphLog();
                 DrawGraph(listchInfo);
             }
             if (m_AnimationGif != null)

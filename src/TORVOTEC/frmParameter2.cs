@@ -1465,14 +1465,15 @@ namespace TORVOTEC
         }
         private void cmbTorque_Leave(object sender, EventArgs e)
         {
-            this.SetLoadFactor();
+            // A set load that is not a number is left to the Write button's check to refuse.
+            try { this.SetLoadFactor(); } catch (FormatException) { }
         }
 
         private void cmbTorque_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
-                SetLoadFactor();
+                try { SetLoadFactor(); } catch (FormatException) { }
             }
         }
         private void cmbTorque_SelectedIndexChanged(object sender, EventArgs e)

@@ -103,9 +103,13 @@ namespace Utility
             {
                 int int_Magnification = -Magnification;   //小数点以下桁数（正数反転）
                 // When the string is no longer than the number of decimals, left-padding with
-                // zeros after "0." keeps the point in the right place. A leading minus sign is
-                // counted as a digit here.
-                if (int_Magnification < Data.Length)
+                // zeros after "0." keeps the point in the right place. A minus sign is put in
+                // front of the shifted digits.
+                if (Data.StartsWith("-"))
+                {
+                    ret = "-" + CalcMagnification_ReadData(Data.Substring(1), Magnification);
+                }
+                else if (int_Magnification < Data.Length)
                 {
                     ret = Data.Substring(0, Data.Length - int_Magnification) + "." + Data.Substring(Data.Length - int_Magnification);
                 }

@@ -20,14 +20,16 @@ namespace TORVOTEC.Tests
         private static Func<Form> OpenIoT(BoardLine line) { return Open(line, () => new frmMain2()); }
 
         [Fact]
-        public void IoTConnectShowsTheIdentityAndReconnects()
+        public void IoTConnectShowsTheIdentityReconnectsAndSurvivesALostLine()
         {
-            using (BoardLine line = new BoardLine())
+            BoardLine line = new BoardLine();
+            try
             {
                 List<string> messages = new List<string>();
                 List<string> seen = new List<string>();
                 Ui.Run(OpenIoT(line), f => { }, Ui.Steps(
-                    f => Connected(f) && Text(f, "txtRatedT") != "" && Text(f, "txtPowerCycle") != "",
+                    // a good connect leaves the Disconnect button pressable
+                    f => Connected(f) && Text(f, "txtRatedT") != "" && Text(f, "txtPowerCycle") != "" && Ui.Get<Button>(f, "btnConnect").Enabled,
                     f =>
                     {
                         seen.AddRange(new[] { "txtType", "txtReduction", "txtPowerCycle", "txtVersion", "txtProductCd", "txtMFGNo", "txtMFGName", "txtRatedT" }.Select(n => Text(f, n)));
@@ -36,9 +38,18 @@ namespace TORVOTEC.Tests
                         Ui.Call(f, "CmbSlaveNo_Changed", f, EventArgs.Empty);
                         return true;
                     },
-                    f => Connected(f) && Ui.Get<clsBoardCommunication>(f, "m_BoardCom").SlaveNo == 3), messages, 30);
+                    f => Connected(f) && Ui.Get<clsBoardCommunication>(f, "m_BoardCom").SlaveNo == 3,
+                    f => { line.Dispose(); return true; },
+                    // a lost line reports more than once; the button ends as Connect and connects again
+                    f => Text(f, "lblConStatus") == "Connection NG" && Text(f, "btnConnect") == "Connect",
+                    f => { line = new BoardLine(null, line.Port); Ui.Call(f, "btnConnect_Click", f, EventArgs.Empty); return true; },
+                    f => Connected(f)), messages, 40);
 
                 Assert.Equal(new[] { "STD100W", "20", "50", "Ver.01.2.3", "S12", "M000000001", "Line A", "120.0" }, seen);
+            }
+            finally
+            {
+                line.Dispose();
             }
         }
 
@@ -74,19 +85,21 @@ namespace TORVOTEC.Tests
                 string dir = Path.Combine(Path.GetTempPath(), "torvotec-" + Guid.NewGuid().ToString("N"));
                 string old = TORVOTEC.Setting.clsSettingFile.SamplingOutputDir;
                 TORVOTEC.Setting.clsSettingFile.SamplingOutputDir = dir;
+                string voltage = null;
                 try
                 {
                     Ui.Run(OpenIoT(line), f => { }, Ui.Steps(
                         f => Connected(f),
                         f => { Click(f, "btnStart"); return true; },
                         f => Directory.Exists(dir) && File.ReadAllLines(Directory.GetFiles(dir)[0]).Length > 3,
-                        f => { Ui.Set(f, "m_nSaveLimit", 0); return true; },
+                        f => { voltage = Ui.Get<List<TextBox>>(f, "RealData")[0].Text; Ui.Set(f, "m_nSaveLimit", 0); return true; },
                         f => Directory.GetFiles(dir).Length >= 2,
                         f => { Ui.Call(f, "btnStop_Click", f, EventArgs.Empty); return true; }), new List<string>(), 30);
 
                     string[] lines = File.ReadAllLines(Directory.GetFiles(dir).OrderBy(n => n).First(), System.Text.Encoding.GetEncoding("shift_jis"));
                     Assert.StartsWith(",電圧[V],電流[A],電力[W],温度[℃]", lines[0]);
                     Assert.Equal(10, lines[1].Split(',').Length);
+                    Assert.True(double.Parse(voltage) > 150);   // the value box, not the CSV row's time
                 }
                 finally
                 {
@@ -101,14 +114,18 @@ namespace TORVOTEC.Tests
             using (BoardLine line = new BoardLine())
             {
                 string[][] log = null;
+                string interval = null;
                 Ui.Run(OpenIoT(line), f => { }, Ui.Steps(
                     f => Connected(f),
                     f => { Ui.Get<TabControl>(f, "tabMode").SelectedIndex = 1; Ui.Get<ComboBox>(f, "cbLog").SelectedItem = "3"; return true; },
                     f =>
                     {
                         log = Ui.Get<List<ChannelInfo>>(f, "listchInfo").Select(n => n.ValueList).ToArray();
+                        interval = Text(f, "txtLogT");
                         return log.All(n => n.Length == 20) && Ui.Get<Chart>(f, "chartAnalog").Series[8].Points.Count == 20;
                     }), new List<string>(), 30);
+
+                Assert.Equal("1.0", interval);      // ログ取得間隔, holding 538
 
                 Assert.Equal("14.9", log[0][0]);    // log 3, block 0, register 19, in tenths
                 Assert.Equal("2.49", log[1][0]);    // current (block 1) in hundredths
@@ -159,7 +176,7 @@ namespace TORVOTEC.Tests
                 Assert.Equal("80", labels[0]);
                 Assert.Equal("96.0", labels[1]);
                 Assert.Equal("80.0", labels[2]);     // index 4 goes to label 0
-                Assert.Equal("80.0", labels[3]);     // holding 60
+                Assert.Equal("80.0", labels[3]);     // holding 536
                 Assert.Equal("1.50", labels[4]);
                 Assert.Equal("55", labels[5]);
             }
@@ -188,6 +205,9 @@ namespace TORVOTEC.Tests
                     f => dialog != null && Text(dialog, "cmbMaxA1T") == "100" && !Ui.Get<bool>(dialog, "m_ReadData"),
                     f => { Ui.Get<ComboBox>(dialog, "cmbMaxA1T").Text = "300"; dialog.BeginInvoke(new MethodInvoker(() => Ui.Call(dialog, "btnWrite_Click", dialog, EventArgs.Empty))); return true; },
                     f => messages.Any(m => m.StartsWith("Enter in the range of")),
+                    // leaving a set load that is not a number leaves it to Write to refuse
+                    f => { Ui.Get<ComboBox>(dialog, "cmbMaxA1T").Text = "abc"; Ui.Call(dialog, "cmbTorque_Leave", dialog, EventArgs.Empty); dialog.BeginInvoke(new MethodInvoker(() => Ui.Call(dialog, "btnWrite_Click", dialog, EventArgs.Empty))); return true; },
+                    f => messages.Any(m => m.StartsWith("An invalid value has been entered in.")),
                     f => { Ui.Get<ComboBox>(dialog, "cmbMaxA1T").Text = "50"; dialog.BeginInvoke(new MethodInvoker(() => Ui.Call(dialog, "btnWrite_Click", dialog, EventArgs.Empty))); return true; },
                     f => messages.Contains("Writing is complete."),
                     f => { Ui.Get<clsBoardCommunication>(f, "m_BoardCom").ReadData(1, "IV保持レジスタ全取得", (t, n, ok, msg, data) => after = data); return true; },

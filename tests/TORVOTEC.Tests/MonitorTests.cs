@@ -65,9 +65,12 @@ namespace TORVOTEC.Tests
                     Ui.Call(f, "CmbSlaveNo_Changed", f, EventArgs.Empty);
                     return true;
                 },
-                f => Connected(f) && Ui.Get<clsBoardCommunication>(f, "m_BoardCom").SlaveNo == 2,
+                // the disconnect greyed the value boxes; the new connection's sampling enables them
+                f => Connected(f) && Ui.Get<clsBoardCommunication>(f, "m_BoardCom").SlaveNo == 2 && Ui.Get<List<TextBox>>(f, "RealData").All(t => t.Enabled),
                 f => { line.Dispose(); return true; },
-                f => Text(f, "lblConStatus") == "Connection NG" && Text(f, "txtType") == ""), messages, 40);
+                // the failure path's own disconnect ran (the button was enabled when it came); a
+                // later report of the same loss finds no link and reads Disconnected
+                f => Text(f, "lblConStatus") != "Connection OK" && Text(f, "txtType") == "" && Text(f, "btnConnect") == "Connect" && Ui.Get<Button>(f, "btnConnect").Enabled), messages, 40);
 
             Assert.Equal(new[] { "STD100W", "20", "50", "Ver.01.2.3", "S12", "M000000001", "Line A" }, seen);
         }
@@ -83,6 +86,7 @@ namespace TORVOTEC.Tests
                 string[] values = null;
                 int points = 0;
                 Color trip = Color.Empty;
+                string elapsed = null;
                 Ui.Run(Open(line), f => { }, Ui.Steps(
                     f => Connected(f),
                     f => { Click(f, "btnAllSelect"); return true; },
@@ -92,11 +96,13 @@ namespace TORVOTEC.Tests
                         Chart chart = Ui.Get<Chart>(f, "chartAnalog");
                         points = chart.Series.Where(s => s.Enabled).Sum(s => s.Points.Count);
                         trip = Ui.Get<Label>(f, "lblSettingName1").BackColor;
+                        elapsed = Text(f, "lblSamplingTime");
                         return values.All(v => v != "") && points > 16 && trip == Color.Red;
                     }), messages, 30);
 
                 Assert.True(double.Parse(values[0]) > 150);   // voltage in volts
                 Assert.True(double.Parse(values[3]) > 0);     // torque derived from the tables
+                Assert.Equal("00:00:00.000", elapsed);        // nothing saved yet
             }
         }
 
@@ -108,6 +114,7 @@ namespace TORVOTEC.Tests
                 string dir = Path.Combine(Path.GetTempPath(), "torvotec-" + Guid.NewGuid().ToString("N"));
                 string old = TORVOTEC.Setting.clsSettingFile.SamplingOutputDir;
                 TORVOTEC.Setting.clsSettingFile.SamplingOutputDir = dir;
+                string voltage = null;
                 try
                 {
                     List<string> messages = new List<string>();
@@ -116,9 +123,11 @@ namespace TORVOTEC.Tests
                         f => { Click(f, "btnStart"); return true; },
                         f => Directory.Exists(dir) && File.ReadAllLines(Directory.GetFiles(dir)[0]).Length > 3,
                         // a save limit of 0 minutes starts a new file with the next sample
-                        f => { Ui.Set(f, "m_nSaveLimit", 0); return true; },
+                        f => { voltage = Ui.Get<List<TextBox>>(f, "RealData")[0].Text; Ui.Set(f, "m_nSaveLimit", 0); return true; },
                         f => Directory.GetFiles(dir).Length >= 2,
                         f => { Ui.Get<Button>(f, "btnStop").PerformClick(); return true; }), messages, 30);
+
+                    Assert.True(double.Parse(voltage) > 150);   // the value box, not the CSV row's time
 
                     string[] files = Directory.GetFiles(dir).OrderBy(n => n).ToArray();
                     string[] lines = File.ReadAllLines(files[0], System.Text.Encoding.GetEncoding("shift_jis"));
@@ -142,6 +151,7 @@ namespace TORVOTEC.Tests
                 List<string> messages = new List<string>();
                 string[][] log = null;
                 string torque = null;
+                double step = 0;
                 Ui.Run(Open(line), f => { }, Ui.Steps(
                     f => Connected(f),
                     f => { Ui.Get<TabControl>(f, "tabMode").SelectedIndex = 1; Ui.Get<ComboBox>(f, "cbLog").SelectedItem = "2"; return true; },
@@ -149,7 +159,9 @@ namespace TORVOTEC.Tests
                     {
                         List<ChannelInfo> info = Ui.Get<List<ChannelInfo>>(f, "listchInfo");
                         log = info.Select(n => n.ValueList).ToArray();
-                        return log.All(n => n.Length == 20) && Ui.Get<Chart>(f, "chartAnalog").Series[0].Points.Count == 20;
+                        Series voltage = Ui.Get<Chart>(f, "chartAnalog").Series[0];
+                        step = voltage.Points.Count == 20 ? voltage.Points[1].XValue : 0;
+                        return log.All(n => n.Length == 20) && voltage.Points.Count == 20;
                     },
                     f =>
                     {
@@ -165,6 +177,7 @@ namespace TORVOTEC.Tests
                 Assert.Equal("239", log[1][0]);    // current as read (block 1)
                 Assert.Equal(torque, log[3][0]);
                 Assert.NotEqual("0", torque);
+                Assert.Equal(1.0, step);           // the log interval of the parameter map (holding 54, 1.0 s)
             }
         }
 
@@ -174,8 +187,9 @@ namespace TORVOTEC.Tests
             using (BoardLine line = new BoardLine())
             {
                 List<string> messages = new List<string>();
-                Queue<string> passwords = new Queue<string>(new[] { "9999", "1234", "maint" });
+                Queue<string> passwords = new Queue<string>(new[] { "9999", "1234", "5678", "maint" });
                 List<string> modes = new List<string>();
+                bool typeable = false;
                 // a new MFG No, which has no name yet
                 string mfg = "M" + (DateTime.Now.Ticks % 1000000000).ToString("D9");
                 Ui.Run(Open(line), f => Login(f, passwords.Dequeue()), Ui.Steps(
@@ -184,7 +198,22 @@ namespace TORVOTEC.Tests
                     f => messages.Any(m => m.Contains("Failed to login(Login error).")),
                     f => { Click(f, "btnLogin"); return true; },
                     f => Ui.Get<Label>(f, "lblLoginMode").Visible && Text(f, "txtPwd").StartsWith("1234"),
-                    f => { modes.Add(Text(f, "lblLoginMode")); Click(f, "btnLogin"); return true; },
+                    f =>
+                    {
+                        modes.Add(Text(f, "lblLoginMode"));
+                        TextBox pwd = Ui.Get<TextBox>(f, "txtPwd");
+                        typeable = !pwd.ReadOnly;
+                        pwd.Text = "5678";
+                        Click(f, "btnPwdChange");
+                        return true;
+                    },
+                    f => messages.Contains("Succeeded to change the password."),
+                    f => { Click(f, "btnLogin"); return true; },
+                    f => !Ui.Get<Label>(f, "lblLoginMode").Visible && Text(f, "btnLogin") == "Login",
+                    // the new password logs in
+                    f => { Click(f, "btnLogin"); return true; },
+                    f => Ui.Get<Label>(f, "lblLoginMode").Visible && Text(f, "txtPwd").StartsWith("5678"),
+                    f => { Click(f, "btnLogin"); return true; },
                     f => !Ui.Get<Label>(f, "lblLoginMode").Visible && Text(f, "btnLogin") == "Login",
                     f => { Click(f, "btnLogin"); return true; },
                     f => Text(f, "lblLoginMode") == "Master login" && Text(f, "txtErrCount") == "3",
@@ -201,6 +230,7 @@ namespace TORVOTEC.Tests
                     f => messages.Contains("Stopped.")), messages, 40);
 
                 Assert.Equal(new[] { "Login" }, modes);
+                Assert.True(typeable);
                 Assert.Contains(mfg + ",Line Z", File.ReadAllLines(TORVOTEC.Setting.clsSettingFile.MFGNameFile));
             }
         }
@@ -215,14 +245,14 @@ namespace TORVOTEC.Tests
                 clsBoardCommunication board = null;
                 double torque = 0;
                 Ui.Run(Open(line), f => { }, Ui.Steps(
-                    f => Connected(f) && Text(f, "txtPowerCycle") != "" && Text(f, "lblSettingValue1_2") != "",
-                    f => { Ui.Get<Label>(f, "lblSettingValue1_2").Text = ""; Click(f, "btnPrmUpdate"); return true; },
+                    f => Connected(f) && Text(f, "txtPowerCycle") == "50",
                     f =>
                     {
+                        // torque at the board's own frequency (50 Hz), as the connection itself shows it
                         board = Ui.Get<clsBoardCommunication>(f, "m_BoardCom");
                         board.CalcTorque(50.0, out torque);
                         labels = new[] { "lblSettingValue0", "lblSettingValue1", "lblSettingValue1_2", "lblSettingValue1_3", "lblSettingValue9", "lblSettingValue10", "lblSettingValue11" }.Select(n => Text(f, n)).ToArray();
-                        return labels.All(n => n != "");
+                        return labels.All(n => n != "") && labels[2] == torque.ToString("F1");
                     }), messages, 30);
 
                 // input 200..208 in tenths: index 4 goes to label 0, index 0 to label 1

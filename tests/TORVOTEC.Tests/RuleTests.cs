@@ -1,7 +1,10 @@
 using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using RS485_Sample.ThreadClass;
+using TORVOTEC.AnimationGIF;
 using TORVOTEC.Setting;
 using Utility;
 using Xunit;
@@ -73,6 +76,7 @@ namespace TORVOTEC.Tests
             Assert.Equal("12.3", clsCalcuration.CalcMagnification_ReadData("123", -1));
             Assert.Equal("0.05", clsCalcuration.CalcMagnification_ReadData("5", -2));
             Assert.Equal("1200", clsCalcuration.CalcMagnification_ReadData("12", 2));
+            Assert.Equal("-0.05", clsCalcuration.CalcMagnification_ReadData("-5", -2));   // the sign stands before the number
             Assert.Equal("123", clsCalcuration.CalcMagnification_WriteData("12.3", -1));
             Assert.Equal("150", clsCalcuration.CalcMagnification_WriteData("1.5", -2));
             Assert.Equal("50", clsCalcuration.CalcMagnification_WriteData("5", -1));
@@ -85,6 +89,35 @@ namespace TORVOTEC.Tests
             Assert.Equal(23.875, clsCalcuration.Torque(0, 100, 0, 0, 10, 250, 10), 6);
             double torque = clsCalcuration.Torque(30, 80, 0.01, 2, 5, 100, 75);
             Assert.Equal(30, clsCalcuration.PowerFromTorque(torque, 80, 0.01, 2, 5, 100, 75), 6);
+            // the shipped coefficients suit the quadratic that solves them
+            clsSettingZipFile setting = new clsSettingZipFile();
+            setting.Load();
+            foreach (clsTakousiki row in setting.TakousikiSetting)
+            {
+                foreach (string[] abc in new[] { new[] { row.a_50Hz, row.b_50Hz, row.c_50Hz }, new[] { row.a_60Hz, row.b_60Hz, row.c_60Hz } })
+                {
+                    double[] k = abc.Select(double.Parse).ToArray();
+                    Assert.Equal(30, clsCalcuration.PowerFromTorque(clsCalcuration.Torque(30, 80, k[0], k[1], k[2], 100, 75), 80, k[0], k[1], k[2], 100, 75), 6);
+                }
+            }
+        }
+
+        [Fact]
+        public void AnimatedGifKeepsEveryFrame()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "torvotec-gif-" + System.Guid.NewGuid().ToString("N"));
+            clsAnimationGif gif = new clsAnimationGif(dir, System.DateTime.Now, "M1", 10);
+            for (int i = 0; i < 3; i++)
+            {
+                Bitmap bmp = new Bitmap(40, 30);
+                using (Graphics g = Graphics.FromImage(bmp)) g.FillRectangle(Brushes.Red, i * 10, 0, 10, 10);
+                gif.AddBitmap(bmp);
+            }
+            System.Threading.Thread.Sleep(1000);   // frames are written by a background task
+            using (Image image = Image.FromFile(gif.GetOutputAnimationGifFile()[0]))
+            {
+                Assert.Equal(3, image.GetFrameCount(FrameDimension.Time));
+            }
         }
 
         [Fact]

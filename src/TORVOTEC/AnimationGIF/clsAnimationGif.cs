@@ -264,7 +264,9 @@ namespace TORVOTEC.AnimationGIF
 
 			// Image descriptor: separator, position, size and packed byte at index 9.
 			buff = ReadBytes( ms, 10 );
-			if( ! hasGlobalColorTable )
+			// A frame's own (local) table, where the descriptor flags one, follows the descriptor
+			// and replaces the global one.
+			if( ! hasGlobalColorTable || ( buff[ 9 ] & 0x80 ) != 0 )
 			{
 				if( ( buff[ 9 ] & 0x80 ) == 0 )
 				{
