@@ -140,13 +140,14 @@ namespace TORVOTEC.Tests
             {
                 List<string> messages = new List<string>();
                 Queue<string> passwords = new Queue<string>(new[] { "9999", "maint" });
+                bool typeable = false;   // a new password can be typed
                 Ui.Run(OpenIoT(line), f => Login(f, passwords.Dequeue()), Ui.Steps(
                     f => Connected(f),
                     f => { Click(f, "btnLogin"); return true; },
                     f => messages.Any(m => m.Contains("Failed to login(Login error).")),
                     f => { Click(f, "btnLogin"); return true; },
                     f => Text(f, "lblLoginMode") == "Master login" && Text(f, "txtErrCount") == "3",
-                    f => { Ui.Get<TextBox>(f, "txtRatedT").Text = "150.5"; Click(f, "btnWriteRatedT"); return true; },
+                    f => { typeable = !Ui.Get<TextBox>(f, "txtPwd").ReadOnly; Ui.Get<TextBox>(f, "txtRatedT").Text = "150.5"; Click(f, "btnWriteRatedT"); return true; },
                     f => messages.Any(m => m.Contains("Succeeded to write the rated torque.")) && Text(f, "txtRatedT") == "150.5",
                     f => { Ui.Get<TextBox>(f, "txtErrCount").Text = "7"; Click(f, "btnWriteErrCount"); return true; },
                     f => messages.Any(m => m.Contains("Succeeded to write the warning count.")),
@@ -154,6 +155,8 @@ namespace TORVOTEC.Tests
                     f => messages.Contains("Clear Warning count.") && Text(f, "txtErrCount") == "0",
                     f => { Click(f, "btnLogin"); return true; },
                     f => !Ui.Get<Label>(f, "lblLoginMode").Visible), messages, 40);
+
+                Assert.True(typeable);
             }
         }
 
