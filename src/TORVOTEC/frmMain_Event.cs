@@ -482,7 +482,8 @@ namespace TORVOTEC
             }
             else
             {
-                // The log is drawn once after it has been read, on the axis of the log interval read before it.
+                // The log is drawn once after it has been read, on the axis of the log interval
+                // read before it.
                 tmUpdate.Stop();
                 m_ErrLogWriting = false;
                 InitGraphLog();
