@@ -434,6 +434,7 @@ namespace TORVOTEC
                     m_BoardCom.OnStatusChanged -= BoardCom_OnStatusChanged;
                     m_BoardCom.Disconnect();
                     m_BoardCom = null;
+                    lblConStatus.Text = "Disconnected";
 
                     btnConnect.Text = "Connect";
                     // This assumes RealData holds at least 8 entries.
@@ -531,15 +532,14 @@ namespace TORVOTEC
                                 cmbSlaveNo.Enabled = true;
 
 
-                                // A null m_BoardCom means the user already disconnected, so only
-                                // the label changes.
+                                // A null m_BoardCom means this failure was already reported
+                                // (one loss can report more than once), so the label stays.
                                 if (m_BoardCom == null)
                                 {
-                                    lblConStatus.Text = "Disconnected";
+                                    break;
                                 }
                                 else
                                 {
-                                    lblConStatus.Text = "Connection NG";
                                     m_BoardCom.SamplingStop();
                                     m_BoardCom.Disconnect();
                                     ClearRecvData();
@@ -553,6 +553,7 @@ namespace TORVOTEC
                                     // nulls m_BoardCom and clears the data again.
                                     btnConnect.Text = "Disconnect";
                                     btnConnect.PerformClick();
+                                    lblConStatus.Text = "Connection NG";
                                     lblConStatus.Visible = true;
                                     // The connect timer's tick has enabled the button already,
                                     // unless the failure came before it.

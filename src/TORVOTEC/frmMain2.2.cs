@@ -87,6 +87,7 @@ namespace TORVOTEC
                 m_BoardCom.OnStatusChanged -= BoardCom_OnStatusChanged;
                 m_BoardCom.Disconnect();
                 m_BoardCom = null;
+                lblConStatus.Text = "Disconnected";
                 btnConnect.Text = "Connect";
                 ClearRecvData();
             }
@@ -158,9 +159,9 @@ namespace TORVOTEC
                             cmbSlaveNo.Enabled = true;
                             // one lost line can report more than once: the first one has disconnected
                             if (m_BoardCom == null) break;
-                            lblConStatus.Text = "Connection NG";
                             btnConnect.Text = "Disconnect";
                             btnConnect_Click(this, EventArgs.Empty);
+                            lblConStatus.Text = "Connection NG";
                             lblConStatus.Visible = true;
                             btnConnect.Enabled = true;
                             ConDelay.Stop();

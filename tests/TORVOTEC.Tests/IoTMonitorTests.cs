@@ -33,6 +33,14 @@ namespace TORVOTEC.Tests
                     f =>
                     {
                         seen.AddRange(new[] { "txtType", "txtReduction", "txtPowerCycle", "txtVersion", "txtProductCd", "txtMFGNo", "txtMFGName", "txtRatedT" }.Select(n => Text(f, n)));
+                        Ui.Call(f, "btnConnect_Click", f, EventArgs.Empty);
+                        return true;
+                    },
+                    f => Text(f, "lblConStatus") == "Disconnected" && Text(f, "btnConnect") == "Connect",
+                    f => { Ui.Call(f, "btnConnect_Click", f, EventArgs.Empty); return true; },
+                    f => Connected(f),
+                    f =>
+                    {
                         Ui.Call(f, "DropDown_DisConnect", f, EventArgs.Empty);
                         Ui.Get<ComboBox>(f, "cmbSlaveNo").SelectedItem = "3";
                         Ui.Call(f, "CmbSlaveNo_Changed", f, EventArgs.Empty);

@@ -56,6 +56,11 @@ namespace TORVOTEC.Tests
             List<string> seen = new List<string>();
             Ui.Run(Open(line), f => { }, Ui.Steps(
                 f => Connected(f),
+                // the Disconnect button lets the link go and says so; Connect connects again
+                f => { Ui.Call(f, "btnConnect_Click", f, EventArgs.Empty); return true; },
+                f => Text(f, "lblConStatus") == "Disconnected" && Text(f, "btnConnect") == "Connect",
+                f => { Ui.Call(f, "btnConnect_Click", f, EventArgs.Empty); return true; },
+                f => Connected(f),
                 f =>
                 {
                     seen.AddRange(new[] { "txtType", "txtReduction", "txtPowerCycle", "txtVersion", "txtProductCd", "txtMFGNo", "txtMFGName" }.Select(n => Text(f, n)));
@@ -68,9 +73,8 @@ namespace TORVOTEC.Tests
                 // the disconnect greyed the value boxes; the new connection's sampling enables them
                 f => Connected(f) && Ui.Get<clsBoardCommunication>(f, "m_BoardCom").SlaveNo == 2 && Ui.Get<List<TextBox>>(f, "RealData").All(t => t.Enabled),
                 f => { line.Dispose(); return true; },
-                // the failure path's own disconnect ran (the button was enabled when it came); a
-                // later report of the same loss finds no link and reads Disconnected
-                f => Text(f, "lblConStatus") != "Connection OK" && Text(f, "txtType") == "" && Text(f, "btnConnect") == "Connect" && Ui.Get<Button>(f, "btnConnect").Enabled), messages, 40);
+                // the failure path's own disconnect ran (the button was enabled when it came)
+                f => Text(f, "lblConStatus") == "Connection NG" && Text(f, "txtType") == "" && Text(f, "btnConnect") == "Connect" && Ui.Get<Button>(f, "btnConnect").Enabled), messages, 40);
 
             Assert.Equal(new[] { "STD100W", "20", "50", "Ver.01.2.3", "S12", "M000000001", "Line A" }, seen);
         }
