@@ -66,7 +66,6 @@ namespace TORVOTEC
             if (m_BoardCom == null) return;
             btnConnect.Text = "Disconnect";
             btnConnect_Click(sender, e);
-            lblConStatus.Text = "Disconnected";
             lblConStatus.Visible = true;
         }
 

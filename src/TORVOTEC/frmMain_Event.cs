@@ -42,7 +42,6 @@ namespace TORVOTEC
             btnConnect.Text = "Disconnect";
             btnConnect_Click(sender, e);
             SamplingStop();
-            lblConStatus.Text = "Disconnected";
             lblConStatus.Visible = true;
         }
 
