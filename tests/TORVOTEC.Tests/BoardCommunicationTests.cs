@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using RS485_Sample.ThreadClass;
 using TORVOTEC.Setting;
@@ -47,6 +48,38 @@ namespace TORVOTEC.Tests
         }
 
         [Fact]
+        public void ABlankProductCodeLeavesTheNamesEmptyAndTheReadsGoOn()
+        {
+            string data = Path.GetTempFileName();
+            File.WriteAllLines(data, File.ReadAllLines(Path.Combine(BoardLine.Root, "stubs/board/board.txt"))
+                .Select(l => l.StartsWith("holding 300 ") ? "holding 300 8224 8224" : l));
+            using (BoardLine line = new BoardLine(data))
+            {
+                clsBoardCommunication board = Connect(line);
+                Assert.Equal("", board.ProductName);
+                Assert.Equal("M000000001", board.MFGNo);
+                Assert.Equal("Ver.01.2.3", board.VersionNo);
+                board.Disconnect();
+            }
+        }
+
+        [Fact]
+        public void ARequestAfterAnIdleTimeoutIsAnswered()
+        {
+            using (BoardLine line = new BoardLine())
+            {
+                clsBoardCommunication board = Connect(line);
+                // slave 17 is not on the line: its read times out after two seconds
+                board.ReadDataMulti(17, 1, "保持レジスタ全取得", (t, name, ok, msg, data) => { });
+                System.Threading.Thread.Sleep(5000);
+                List<string> all = null;
+                board.ReadData(1, "保持レジスタ全取得", (t, name, ok, msg, data) => all = data);
+                Assert.True(BoardLine.WaitFor(() => all != null), "the reply to the later request was dropped");
+                board.Disconnect();
+            }
+        }
+
+        [Fact]
         public void LogInLogOffAndWrongPassword()
         {
             using (BoardLine line = new BoardLine())
@@ -84,6 +117,20 @@ namespace TORVOTEC.Tests
                 Assert.Equal(55, all.Count);
                 Assert.Equal("12.3", all[13]);      // group 4 starts at register 13, in tenths
                 Assert.Equal("50.0", all[0]);
+
+                // a value that is not a number fails and is not sent; OFF is sent as 0
+                string error = null;
+                board.WriteData(4, "電力上限値A_Set50", "abc", (name, ok, msg) => error = ok ? "" : msg);
+                Assert.True(BoardLine.WaitFor(() => error != null));
+                Assert.NotEqual("", error);
+                written = null;
+                board.WriteData(2, "電力上限値A_Set50", "OFF", (name, ok, msg) => written = ok);
+                Assert.True(BoardLine.WaitFor(() => written.HasValue));
+                all = null;
+                board.ReadData(1, "保持レジスタ全取得", (t, name, ok, msg, data) => all = data);
+                Assert.True(BoardLine.WaitFor(() => all != null));
+                Assert.Equal("12.3", all[13]);
+                Assert.Equal("0.0", all[0]);
                 board.Disconnect();
             }
         }

@@ -35,6 +35,11 @@ namespace TORVOTEC.Tests
             byte[] frame = new clsWriteHoldingRegister(write, null).GetRequest();
             Assert.Equal(new byte[] { 0x02, 0x10, 0x00, 0x64, 0x00, 0x01, 0x02, 0x41, 0x42 }, frame.Take(9));
             Assert.Equal(new clsReadHoldingRegister(write, null).GenerateCRC16(frame.Take(9).ToArray()).Take(2), frame.Skip(9));
+            // Force multiple coils: the quantity counts coils, eight to a data byte
+            clsRequestCommon coils = Request(1, 20, 0);
+            coils.functionCode = 0x0F;
+            coils.lstByData = new List<byte> { 0xCD, 0x01 };
+            Assert.Equal(new byte[] { 0x01, 0x0F, 0x00, 0x14, 0x00, 0x10, 0x02, 0xCD, 0x01 }, new clsReadWriteCommon(coils, null).GetRequest().Take(9));
             Assert.Equal(0x04, new clsReadInputRegister(Request(1, 0, 1), null).GetRequest()[1]);
             Assert.Equal(0x02, new clsReadInputStatus(Request(1, 0, 1), null).GetRequest()[1]);
         }
@@ -58,6 +63,13 @@ namespace TORVOTEC.Tests
             req = new clsReadHoldingRegister(Request(1, 0, 1), null);
             Assert.False(req.CheckResponceData(WithCrc(1, 0x83, 4), 3));
             Assert.Equal("Login error", req.baseRes.errorMsg);
+            Assert.Equal(4, req.baseRes.errorCode);
+
+            // an exception code with no message of its own still fails
+            req = new clsReadHoldingRegister(Request(1, 0, 1), null);
+            Assert.False(req.CheckResponceData(WithCrc(1, 0x83, 6), 3));
+            Assert.NotEqual("", req.baseRes.errorMsg);
+            Assert.Equal(6, req.baseRes.errorCode);
 
             req = new clsReadHoldingRegister(Request(1, 0, 1), null);
             Assert.False(req.CheckResponceData(WithCrc(1, 0x84, 2), 3));
@@ -68,6 +80,7 @@ namespace TORVOTEC.Tests
             bad[bad.Count - 1] ^= 0xFF;
             Assert.False(req.CheckResponceData(bad, 3));
             Assert.Equal("CRC16 mismatch", req.baseRes.errorMsg);
+            Assert.NotEqual(0, req.baseRes.errorCode);
         }
 
         [Fact]

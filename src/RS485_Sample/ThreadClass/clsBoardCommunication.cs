@@ -506,6 +506,8 @@ namespace RS485_Sample.ThreadClass
             VersionNo = "";
             MFGNo = "";
             ProductCode = "";
+            VoltageCode = "";
+            Power_50Hz = false;
             // CONNECT_FAILED is raised before LOGIN_STATUS_CHANGE, so a handler for the second one
             // already sees the cleared fields.
             if (OnStatusChanged != null)
@@ -536,13 +538,13 @@ namespace RS485_Sample.ThreadClass
             Trace.WriteLine(ProductCode);
 
 
-            // The product code must be at least 4 characters. Each of the first four characters is
-            // a one-character lookup key into the setting tables, and a shorter code makes
-            // Substring throw inside this callback.
-            SeriesCode = ProductCode.Substring(0, 1);
-            MotorCapacityCode = ProductCode.Substring(1, 1);
-            RedRatioCode = ProductCode.Substring(2, 1);
-            VoltageCode = ProductCode.Substring(3, 1);
+            // Each of the first four characters is a one-character lookup key into the setting
+            // tables. A blank or short code is padded with spaces, which match no table entry.
+            string Code = ProductCode.PadRight(4);
+            SeriesCode = Code.Substring(0, 1);
+            MotorCapacityCode = Code.Substring(1, 1);
+            RedRatioCode = Code.Substring(2, 1);
+            VoltageCode = Code.Substring(3, 1);
 
             if (OnStatusChanged != null)
             {
@@ -852,8 +854,6 @@ namespace RS485_Sample.ThreadClass
             if (m_CompPwdChangeEvent != null)
             {
                 m_CompPwdChangeEvent(lstData, ErrCode, ErrMsg);
-                // Clearing only on this path means a failed write leaves the callback stored. If a
-                // later password read then succeeds, it calls the same callback.
                 m_CompPwdChangeEvent = null;
             }
 
@@ -905,6 +905,7 @@ namespace RS485_Sample.ThreadClass
                 if (m_CompPwdChangeEvent != null)
                 {
                     m_CompPwdChangeEvent(lstData, ErrCode, ErrMsg);
+                    m_CompPwdChangeEvent = null;
                 }
             }
         }
@@ -1050,10 +1051,11 @@ namespace RS485_Sample.ThreadClass
             Trace.WriteLine(ProductCode);
 
 
-            SeriesCode = ProductCode.Substring(0, 1);
-            MotorCapacityCode = ProductCode.Substring(1, 1);
-            RedRatioCode = ProductCode.Substring(2, 1);
-            VoltageCode = ProductCode.Substring(3, 1);
+            string Code = ProductCode.PadRight(4);
+            SeriesCode = Code.Substring(0, 1);
+            MotorCapacityCode = Code.Substring(1, 1);
+            RedRatioCode = Code.Substring(2, 1);
+            VoltageCode = Code.Substring(3, 1);
 
             if (OnStatusChanged != null)
             {
@@ -1188,8 +1190,9 @@ namespace RS485_Sample.ThreadClass
                             if (settingFile.Signed)
                             {
                                 // Signed values go through short, so negatives are sent as two's
-                                // complement, e.g. "-5" becomes 65531. Out-of-range or unparsable
-                                // input writes 0 instead of throwing.
+                                // complement, e.g. "-5" becomes 65531. OFF is written as 0; any
+                                // other out-of-range or unparsable input is reported as a failed
+                                // write and not sent.
                                 Req.usData = (ushort)short.Parse(clsCalcuration.CalcMagnification_WriteData(WriteData, settingFile.Magnification)); // ushort
                             }
                             else
@@ -1199,6 +1202,11 @@ namespace RS485_Sample.ThreadClass
                         }
                         catch
                         {
+                            if (WriteData.Trim().ToUpper() != "OFF")
+                            {
+                                prmWrite.OnDataWriteComplete(null, 255, "Data error");
+                                return;
+                            }
                             Req.usData = 0;
                         }
                         break;

@@ -149,8 +149,8 @@ namespace RS485_Sample.ThreadClass
                     if (useDataLength)
                     {
                         // The register count is data bytes / 2, so an odd data length is rounded
-                        // down.
-                        byte[] bytDataLength = BitConverter.GetBytes((ushort)(bytDatum.Length / 2));
+                        // down. For 0x0F it is the coil count, eight coils to a data byte.
+                        byte[] bytDataLength = BitConverter.GetBytes((ushort)(this.baseReq.functionCode == 0x0f ? bytDatum.Length * 8 : bytDatum.Length / 2));
                         cReqSenden[4] = bytDataLength[1];
                         cReqSenden[5] = bytDataLength[0];
                         // The byte count is cut to one byte, so data longer than 255 bytes wraps.
@@ -174,7 +174,7 @@ namespace RS485_Sample.ThreadClass
 
                     if (useDataLength)
                     {
-                        byte[] bytDataLength = BitConverter.GetBytes((ushort)(bytDatum.Length / 2));
+                        byte[] bytDataLength = BitConverter.GetBytes((ushort)(this.baseReq.functionCode == 0x0f ? bytDatum.Length * 8 : bytDatum.Length / 2));
                         cSEND_TELEGRAM[4] = bytDataLength[1];
                         cSEND_TELEGRAM[5] = bytDataLength[0];
                         cSEND_TELEGRAM[6] = (byte)bytDatum.Length;
@@ -331,8 +331,9 @@ namespace RS485_Sample.ThreadClass
                     }
                     else
                     {
-                        // For an exception reply, errorCode stays 0 and unknown codes leave
-                        // errorMsg empty, so the callback sees code 0 on this failure path too.
+                        // An exception reply passes the slave's exception code on as errorCode; a
+                        // code with no message of its own is named by its number.
+                        this.baseRes.errorCode = resData[2];
                         switch (resData[2])
                         {
                             case 0x02:
@@ -346,6 +347,9 @@ namespace RS485_Sample.ThreadClass
                                 break;
                             case 0x04:
                                 this.baseRes.errorMsg = "Login error";
+                                break;
+                            default:
+                                this.baseRes.errorMsg = "Exception code error:" + resData[2].ToString("x2");
                                 break;
                         }
                     }
@@ -370,6 +374,7 @@ namespace RS485_Sample.ThreadClass
                         {
                             Console.WriteLine("CRC16不一致: 計算_" + crc16[i] + " 受信_" + resData[orgData.Length + i]);
                             this.baseRes.errorMsg = "CRC16 mismatch";
+                            this.baseRes.errorCode = 255;
                             ret = false;
                             break;
                         }

@@ -256,8 +256,9 @@ namespace RS485_Sample.ThreadClass
                 // ストップビット長
                 switch (prmSerial.intStopBit)
                 {
+                    // SerialPort has no setting without a stop bit, so code 0 takes one.
                     case STOPBISTS_NONE:
-                        serPort.StopBits = StopBits.None;
+                        serPort.StopBits = StopBits.One;
                         break;
                     case STOPBISTS_ONE:
                         serPort.StopBits = StopBits.One;
@@ -267,7 +268,7 @@ namespace RS485_Sample.ThreadClass
                         break;
                     // Unknown stop-bit codes fall back to the same setting as 0.
                     default:
-                        serPort.StopBits = StopBits.None;
+                        serPort.StopBits = StopBits.One;
                         break;
                 }
                 // タイムアウト値
@@ -404,6 +405,8 @@ namespace RS485_Sample.ThreadClass
                     // データ交換リストを排他制御する
                     lock (this)
                     {
+                        // A clear since MainProc counted the lists leaves nothing to send.
+                        if (lstPriorityRequest.Count == 0 && lstRequest.Count == 0) return;
                         // 優先登録リストににリクエストが詰まっていたら
                         if (lstPriorityRequest.Count > 0)
                         {
@@ -456,8 +459,7 @@ namespace RS485_Sample.ThreadClass
                     bolSend = true;
                     // Slave number 0 is the Modbus broadcast address, which gets no reply. Instead
                     // of waiting for one, the send timer frees the next send after 100 ms. For
-                    // other slaves the stopwatch starts only if none exists, so one restarted by
-                    // the timeout branch is kept.
+                    // other slaves the timeout is measured from this send.
                     if (prmSerial.intSlaveNo != 0)
                     {
                         if (SendTimeoutCheck == null)
@@ -465,6 +467,10 @@ namespace RS485_Sample.ThreadClass
                             //送信タイムアウトタイマー
                             SendTimeoutCheck = new Stopwatch();
                             SendTimeoutCheck.Start();
+                        }
+                        else
+                        {
+                            SendTimeoutCheck.Restart();
                         }
                     }
                     else
@@ -673,8 +679,7 @@ namespace RS485_Sample.ThreadClass
                                         {
                                             // Below the limit the lost request is dropped and the
                                             // next queued one may go out. The stopwatch is
-                                            // restarted here because SendTelegram only creates one
-                                            // when none exists.
+                                            // restarted here; the next send restarts it again.
                                             sendInterval.Stop();
                                             bolSend = false;
                                             currentRequest = null;
@@ -1121,9 +1126,12 @@ namespace RS485_Sample.ThreadClass
                 
                 sendInterval.Stop();
                 bolSend = false;
-                lstPriorityRequest.Clear();
-                lstRequest.Clear();
-                currentRequest = null;
+                lock (this)
+                {
+                    lstPriorityRequest.Clear();
+                    lstRequest.Clear();
+                    currentRequest = null;
+                }
                 
 
                 //送信タイムアウトタイマー
