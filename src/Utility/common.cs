@@ -352,10 +352,11 @@ namespace Utility
                 using (System.IO.StreamWriter sw = new System.IO.StreamWriter(FileName, true, Encoding.GetEncoding("Shift_JIS")))
                 {
                     string wk = "";
+                    int n = 0;
                     foreach (string Datum in Data)
                     {
                         //読み込んだ入力データ群から値を取得してリストに追加
-                        if (wk != "") wk += ",";
+                        if (n++ > 0) wk += ",";
                         wk += Datum;
                     }
                     sw.WriteLine(wk);
@@ -373,7 +374,7 @@ namespace Utility
         public static void CreateFromFileName(string strFileName)
         {
             //--------------作成するディレクトリを取得 start--------------//
-            string strDir = System.IO.Path.GetDirectoryName(strFileName);
+            string strDir = System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(strFileName));
             //対象ディレクトリを作成
             Create(strDir);
         }
@@ -381,8 +382,7 @@ namespace Utility
 
         public static void Create(string strDir)
         {
-            // GetParent returns null at a root, so a root or a relative path with no parent throws
-            // here.
+            // GetParent returns null at a root, so a root throws here.
             string strParentDir = System.IO.Directory.GetParent(strDir).FullName;
             if (System.IO.Directory.Exists(strParentDir))
             {

@@ -134,6 +134,21 @@ namespace TORVOTEC.Tests
         }
 
         [Fact]
+        public void CsvRowsKeepEmptyLeadingFieldsAndAPlainFileNameIsWritten()
+        {
+            string name = "torvotec-" + System.Guid.NewGuid().ToString("N") + ".csv";   // no folder part
+            try
+            {
+                clsCSVAccess.Write(name, "", "", "a");
+                Assert.Equal(new[] { "", "", "a" }, clsCSVAccess.Read(name)[0]);
+            }
+            finally
+            {
+                File.Delete(name);
+            }
+        }
+
+        [Fact]
         public void SettingArchiveLoadsItsTablesAndFailsWhenMissing()
         {
             clsSettingZipFile setting = new clsSettingZipFile();

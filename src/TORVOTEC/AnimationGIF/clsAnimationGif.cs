@@ -121,9 +121,8 @@ namespace TORVOTEC.AnimationGIF
 					using (FileStream stream = new FileStream(this.m_FileName, FileMode.OpenOrCreate))
 					{
 						// GIF delay is in hundredths of a second, e.g. a 250 ms gap gives 25. The
-						// first frame's gap is measured from DateTime.MinValue, so the cast to
-						// ushort takes the wrapped low bits.
-						this.SaveAnimatedGif(stream, bmp.Image, (ushort)((bmp.CaptureTime - bmp.BeforeCaptureTime).TotalMilliseconds / 10.0));
+						// first frame has no earlier capture and gets no delay.
+						this.SaveAnimatedGif(stream, bmp.Image, (ushort)(bmp.BeforeCaptureTime == DateTime.MinValue ? 0 : (bmp.CaptureTime - bmp.BeforeCaptureTime).TotalMilliseconds / 10.0));
 
 						//最大ファイルサイズを超えていたら新規ファイルに切り替える
 						if (this.m_FileMaxSize <= (stream.Length / 1024) / 1024)
@@ -161,15 +160,17 @@ namespace TORVOTEC.AnimationGIF
 		//-------------------------------------------------------
 		public void AddBitmap(Bitmap image)
 		{
-			//今動いているタスクが処理を終えていたら待つ
-			if ((this.OutputTask != null) && (this.lstBmp.Count == 0))
-			{
-				this.OutputTask.Wait();
-				this.OutputTask = null;
-			}
-
+			// Under the lock an empty queue means the task has taken its last frame and ends, so a
+			// new frame needs a new task.
 			lock (this)
 			{
+				//今動いているタスクが処理を終えていたら待つ
+				if ((this.OutputTask != null) && (this.lstBmp.Count == 0))
+				{
+					this.OutputTask.Wait();
+					this.OutputTask = null;
+				}
+
 				this.lstBmp.Add(new BMP_INFO(this.LastCaptureTime, DateTime.Now, image));
 			}
 
@@ -206,6 +207,7 @@ namespace TORVOTEC.AnimationGIF
 			Bitmap       outputImege  = new Bitmap( baseImage, newImageSize );
 
 			outputImege.Save( ms, ImageFormat.Gif );
+			outputImege.Dispose();
 
 			ms.Position = 0;
 
