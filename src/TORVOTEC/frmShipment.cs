@@ -388,7 +388,7 @@ namespace TORVOTEC
                             try
                             {
                                 // A failure while stopping is ignored. The finally block still
-                                // ends the run and reports completion.
+                                // ends the run and reports completion, unless a failure ended it.
                                 try
                                 {
                                     if (m_BoardCom != null && m_BoardCom.Connected == true)
@@ -404,10 +404,14 @@ namespace TORVOTEC
                             }
                             finally
                             {
-                                m_IsSampling = false;
-                                EndShipment();
-                                AddListData("出荷検査処理が完了しました。");
-                                MessageBox.Show("出荷検査処理が完了しました。");
+                                // A run that a failed row has ended is not reported complete.
+                                if (m_IsSampling == true)
+                                {
+                                    m_IsSampling = false;
+                                    EndShipment();
+                                    AddListData("出荷検査処理が完了しました。");
+                                    MessageBox.Show("出荷検査処理が完了しました。");
+                                }
                             }
 
                             break;
@@ -582,6 +586,8 @@ namespace TORVOTEC
                 {
                     if (m_IsSampling == true)
                     {
+                        // The run ends here, once; the end of the sampling period reports nothing.
+                        m_IsSampling = false;
                         // 異常終了
                         EndShipment();
                         AddListData("製品検査に失敗しました(" + ex.ToString() + ")");
@@ -871,8 +877,8 @@ namespace TORVOTEC
                     // cell text as it is.
                     m_BoardCom.WriteData(2,
                         strPrm[i], lstData[index][0].Trim(), new RS485_Sample.ThreadClass.clsBoardCommunication.OnDataWriteEvent(this.OnDataWriteEvent));
-                    index++;
                 }
+                index++;
             }
 
             // 接点ｺﾝﾊﾟﾚｰﾀ
@@ -884,8 +890,8 @@ namespace TORVOTEC
                     WriteCnt++;
                     m_BoardCom.WriteData(4,
                         strPrm[i], lstData[index][0], new RS485_Sample.ThreadClass.clsBoardCommunication.OnDataWriteEvent(this.OnDataWriteEvent));
-                    index++;
                 }
+                index++;
             }
 
             // 温度
@@ -897,8 +903,8 @@ namespace TORVOTEC
                     WriteCnt++;
                     m_BoardCom.WriteData(8,
                         strPrm[i], lstData[index][0], new RS485_Sample.ThreadClass.clsBoardCommunication.OnDataWriteEvent(this.OnDataWriteEvent));
-                    index++;
                 }
+                index++;
             }
 
             // 加速度
@@ -910,8 +916,8 @@ namespace TORVOTEC
                     WriteCnt++;
                     m_BoardCom.WriteData(16,
                         strPrm[i], lstData[index][0], new RS485_Sample.ThreadClass.clsBoardCommunication.OnDataWriteEvent(this.OnDataWriteEvent));
-                    index++;
                 }
+                index++;
             }
 
 
@@ -924,8 +930,8 @@ namespace TORVOTEC
                     WriteCnt++;
                     m_BoardCom.WriteData(1,
                          strCommon[i], lstData[index][0], new RS485_Sample.ThreadClass.clsBoardCommunication.OnDataWriteEvent(this.OnDataWriteEvent));
-                    index++;
                 }
+                index++;
             }
 
 

@@ -122,6 +122,74 @@ namespace TORVOTEC.Tests
         }
 
         [Fact]
+        public void ABlankRecommendedValueSkipsOnlyItsOwnParameter()
+        {
+            using (BoardLine line = new BoardLine())
+            {
+                List<string> messages = new List<string>();
+                bool written = false;
+                List<string> prm = null;
+                Ui.Run(() => new frmShipment(),
+                    f => Answer(f, line.Port, "S12M000000008"),
+                    f =>
+                    {
+                        clsBoardCommunication board = Ui.Get<clsBoardCommunication>(f, "m_BoardCom");
+                        if (!written && board != null && Ui.Get<Label>(f, "lblLoginMode").Visible)
+                        {
+                            written = true;
+                            Ui.Call(f, "WriteData", new List<string[]> { new[] { "" }, new[] { "61.0" } });
+                        }
+                        if (written && prm == null && Notes(f).Any(n => n.EndsWith("推奨値の書き込みが完了しました。")))
+                            board.ReadData(1, "保持レジスタ全取得", (t, name, ok, msg, data) => prm = data);
+                        return prm != null;
+                    }, messages);
+
+                Assert.Equal("50.0", prm[0]);   // left as it was
+                Assert.Equal("61.0", prm[1]);
+            }
+        }
+
+        [Fact]
+        public void AnUnwritableOutputFolderFailsTheRunOnceWithoutCompletion()
+        {
+            string old = TORVOTEC.Setting.clsSettingFile.SamplingOutputDir;
+            // a folder below a plain file cannot be made
+            TORVOTEC.Setting.clsSettingFile.SamplingOutputDir = Path.Combine(Path.GetTempFileName(), "out");
+            try
+            {
+                using (BoardLine line = new BoardLine())
+                {
+                    List<string> messages = new List<string>();
+                    bool clicked = false;
+                    DateTime failed = DateTime.MaxValue;
+                    List<string> notes = null;
+                    Ui.Run(() => new frmShipment(),
+                        f => Answer(f, line.Port, "S12M000000007"),
+                        f =>
+                        {
+                            Button btn = Ui.Get<Button>(f, "btnShipment");
+                            if (!clicked && btn.Enabled)
+                            {
+                                clicked = true;
+                                f.BeginInvoke(new MethodInvoker(btn.PerformClick));
+                            }
+                            notes = Notes(f);
+                            if (notes.Any(n => n.EndsWith("出荷検査処理が異常終了しました。")) && failed == DateTime.MaxValue) failed = DateTime.Now;
+                            // the sampling period (10 s) has passed since the failure
+                            return DateTime.Now - failed > TimeSpan.FromSeconds(12);
+                        }, messages, 90);
+
+                    Assert.Single(notes, n => n.EndsWith("出荷検査処理が異常終了しました。"));
+                    Assert.DoesNotContain(notes, n => n.EndsWith("出荷検査処理が完了しました。"));
+                }
+            }
+            finally
+            {
+                TORVOTEC.Setting.clsSettingFile.SamplingOutputDir = old;
+            }
+        }
+
+        [Fact]
         public void ShipmentRefusesAProductWithoutRecommendedValues()
         {
             using (BoardLine line = new BoardLine())
