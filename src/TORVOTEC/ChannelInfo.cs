@@ -121,10 +121,13 @@ namespace TORVOTEC
         /// </summary>
         public void ClearAllData()
         {
-            this.ReadValueList = new List<AnalogData>();
-            // Assigning the limit to itself runs the count trim again under the lock, against the
-            // new list.
-            this.ValueNum_Max = this._ValueNum_Max;
+            lock (this)
+            {
+                this.ReadValueList = new List<AnalogData>();
+                // Assigning the limit to itself runs the count trim again under the lock, against
+                // the new list.
+                this.ValueNum_Max = this._ValueNum_Max;
+            }
         }
 
         /// <summary>

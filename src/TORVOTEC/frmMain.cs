@@ -550,14 +550,14 @@ namespace TORVOTEC
                                     }
                                     // The button text is set to "Disconnect" before PerformClick
                                     // so the click handler takes its disconnect branch, which also
-                                    // nulls m_BoardCom and clears the data again.
+                                    // nulls m_BoardCom and clears the data again. PerformClick
+                                    // needs the button enabled, and a failure can come before the
+                                    // connect timer's tick has enabled it.
+                                    btnConnect.Enabled = true;                          //切断時にのみ押下可能にする
                                     btnConnect.Text = "Disconnect";
                                     btnConnect.PerformClick();
                                     lblConStatus.Text = "Connection NG";
                                     lblConStatus.Visible = true;
-                                    // The connect timer's tick has enabled the button already,
-                                    // unless the failure came before it.
-                                    btnConnect.Enabled = true;                          //切断時にのみ押下可能にする
                                     cmbSlaveNo.Enabled = true;
                                     ConDelay.Stop();
                                 }
@@ -735,8 +735,8 @@ namespace TORVOTEC
         }
 
         /// <summary>
-        /// This runs on the communication thread. lstData must hold at least one byte, and ErrMsg
-        /// is not checked before indexing it.
+        /// This runs on the communication thread. A failed status read is reported, and nothing
+        /// is sent.
         /// </summary>
         private void OnCheckMotorStatus_MotorStart_Init(List<byte> lstData, Int32 ErrCode, String ErrMsg)
         {
@@ -744,7 +744,11 @@ namespace TORVOTEC
             // and after starting, a zero byte is reported as "Started.". So nonzero is read as
             // stopped. If the motor already reads as running, nothing is sent and no message is
             // shown.
-            if (lstData[0] != 0)
+            if (ErrMsg != "")
+            {
+                this.BeginInvoke((MethodInvoker)(() => MessageBox.Show("Failed to get the motor status(" + ErrMsg + ").")));
+            }
+            else if (lstData[0] != 0)
             {
                 if (m_BoardCom != null)
                 {
@@ -811,7 +815,11 @@ namespace TORVOTEC
         {
             // Mirror of the start path. Stop is sent only when byte 0 is zero (running). After
             // stopping, a nonzero byte counts as success.
-            if (lstData[0] == 0)
+            if (ErrMsg != "")
+            {
+                this.BeginInvoke((MethodInvoker)(() => MessageBox.Show("Failed to get the motor status(" + ErrMsg + ").")));
+            }
+            else if (lstData[0] == 0)
             {
                 if (m_BoardCom != null)
                 {
@@ -1069,10 +1077,8 @@ namespace TORVOTEC
                                 lblSettingValue11.Text = lstData[0];
                                 //エラー読み取り箇所
                                 //サンプリング結果を表示する場合の位置と同じ動作(すでに関数化されているため同関数を利用する)。
-                                SetErrStatus(Byte.Parse(lstData[1]));
-                        // The same status text is parsed twice. Byte.Parse above needs the value
-                        // to fit 0 to 255. If it throws, the surrounding catch ends the handler
-                        // before this line runs, so the previous status is kept.
+                                // The labels take the low eight flag bits of the 16-bit status.
+                                SetErrStatus((Byte)UInt16.Parse(lstData[1]));
                         m_ushBeforeErrStatus = UInt16.Parse(lstData[1]);
                     }
                     else if (DataName == "保持レジスタ全取得")

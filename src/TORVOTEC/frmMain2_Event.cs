@@ -57,9 +57,13 @@ namespace TORVOTEC
         /// </summary>
         void OnCheckMotorStatus_MotorStop_Init(List<byte> lstData, int ErrCode, string ErrMsg)
         {
-            // The stop is requested only when the status byte is 0. Any other status, or an empty
-            // list, does nothing, and an empty list throws here.
-            if (lstData[0] == 0)
+            // A failed status read is reported. Otherwise the stop is requested only when the
+            // status byte is 0, and any other status does nothing.
+            if (ErrMsg != "")
+            {
+                this.BeginInvoke(new MethodInvoker(() => MessageBox.Show("Failed to get the motor status(" + ErrMsg + ").")));
+            }
+            else if (lstData[0] == 0)
             {
                 if (m_BoardCom != null)
                 {
@@ -323,9 +327,8 @@ namespace TORVOTEC
                                 break;
                             case "IV入力レジスタ全取得2":
                                 lblSettingValue11.Text = lstData[0];
-                                // byte.Parse throws for values above 255. Because of that, only
-                                // the low eight flag bits can ever reach SetErrStatus.
-                                SetErrStatus(byte.Parse(lstData[1]));
+                                // The labels take the low eight flag bits of the 16-bit status.
+                                SetErrStatus((byte)ushort.Parse(lstData[1]));
                                 // The status is stored so the polling code can detect a change.
                                 // The stop and warning-clear handlers reset it to 0.
                                 m_ushBeforeErrStatus = ushort.Parse(lstData[1]);
@@ -705,7 +708,7 @@ namespace TORVOTEC
                                 series.LabelToolTip = "(#VALX,#VAL)";
                             }
                             chkGraphCenter = pnlSeries.Controls.Find("chkCenter" + ii.ToString(), true)[0] as CheckBox;
-                            double dVal = 0;
+                            double dRaw = 0;
                             // If a value does not parse, the previous value is reused. If the
                             // first value does not parse, 0 is used.
                             for (int kk = nStart; kk < nEnd; kk++)
@@ -713,10 +716,10 @@ namespace TORVOTEC
                                 double dW = 0;
                                 if (double.TryParse(dataArray[kk].Value, out dW))
                                 {
-                                    dVal = dW;
+                                    dRaw = dW;
                                 }
 
-                                dVal = dVal / double.Parse(listCmbSeries[ii].Text) * this.chartAnalog.ChartAreas[0].AxisY.Interval;
+                                double dVal = dRaw / double.Parse(listCmbSeries[ii].Text) * this.chartAnalog.ChartAreas[0].AxisY.Interval;
                                 if (chkGraphCenter.Checked)
                                 {
                                     dVal += 50;
@@ -807,7 +810,7 @@ namespace TORVOTEC
                     {
                         // The chosen folder is remembered for the next save.
                         clsSettingFile.LogBmpSaveDir = System.IO.Directory.GetParent(dlgSave.FileName).FullName;
-                        bmp.Save(dlgSave.FileName);
+                        bmp.Save(dlgSave.FileName, System.Drawing.Imaging.ImageFormat.Bmp);
                     }
                 }
             }

@@ -378,7 +378,7 @@ namespace TORVOTEC
                 {
                     return false;
                 }
-                if(cmbMaxA1T.Text != "OFF"){
+                if (!IsInputData_Off(cmbMaxA1T)){
                     // The range check has already run and allows up to 200. This asks for
                     // confirmation for anything from just above 100 up to 200, and answering No
                     // cancels the whole write.
@@ -392,7 +392,7 @@ namespace TORVOTEC
                         }
                     }
                 }
-                if (cmbMaxB1T.Text != "OFF")
+                if (!IsInputData_Off(cmbMaxB1T))
                 {
                     if (cmbMaxB1T.Text != "" && 100 < double.Parse(cmbMaxB1T.Text))
                     {
@@ -404,7 +404,7 @@ namespace TORVOTEC
                         }
                     }
                 }
-                if (cmbMinA1T.Text != "OFF")
+                if (!IsInputData_Off(cmbMinA1T))
                 {
                     if (cmbMinA1T.Text != "" && 100 < double.Parse(cmbMinA1T.Text))
                     {
@@ -416,7 +416,7 @@ namespace TORVOTEC
                         }
                     }
                 }
-                if (cmbMinB1T.Text != "OFF")
+                if (!IsInputData_Off(cmbMinB1T))
                 {
                     if (cmbMinB1T.Text != "" && 100 < double.Parse(cmbMinB1T.Text))
                     {
@@ -435,7 +435,7 @@ namespace TORVOTEC
                 {
                     return false;
                 }
-                if (cmbMaxA2T.Text != "OFF")
+                if (!IsInputData_Off(cmbMaxA2T))
                 {
                     if (cmbMaxA2T.Text != "" && 100 < double.Parse(cmbMaxA2T.Text))
                     {
@@ -447,7 +447,7 @@ namespace TORVOTEC
                         }
                     }
                 }
-                if (cmbMaxB2T.Text != "OFF")
+                if (!IsInputData_Off(cmbMaxB2T))
                 {
                     if (cmbMaxB2T.Text != "" && 100 < double.Parse(cmbMaxB2T.Text))
                     {
@@ -459,7 +459,7 @@ namespace TORVOTEC
                         }
                     }
                 }
-                if (cmbMinA2T.Text != "OFF")
+                if (!IsInputData_Off(cmbMinA2T))
                 {
                     if (cmbMinA2T.Text != "" && 100 < double.Parse(cmbMinA2T.Text))
                     {
@@ -471,7 +471,7 @@ namespace TORVOTEC
                         }
                     }
                 }
-                if (cmbMinB2T.Text != "OFF")
+                if (!IsInputData_Off(cmbMinB2T))
                 {
                     if (cmbMinB2T.Text != "" && 100 < double.Parse(cmbMinB2T.Text))
                     {
@@ -490,7 +490,7 @@ namespace TORVOTEC
                 {
                     return false;
                 }
-                if (cmbMaxA3T.Text != "OFF")
+                if (!IsInputData_Off(cmbMaxA3T))
                 {
                     if (cmbMaxA3T.Text != "" && 100 < double.Parse(cmbMaxA3T.Text))
                     {
@@ -502,7 +502,7 @@ namespace TORVOTEC
                         }
                     }
                 }
-                if (cmbMaxB3T.Text != "OFF")
+                if (!IsInputData_Off(cmbMaxB3T))
                 {
                     if (cmbMaxB3T.Text != "" && 100 < double.Parse(cmbMaxB3T.Text))
                     {
@@ -514,7 +514,7 @@ namespace TORVOTEC
                         }
                     }
                 }
-                if (cmbMinA3T.Text != "OFF")
+                if (!IsInputData_Off(cmbMinA3T))
                 {
                     if (cmbMinA3T.Text != "" && 100 < double.Parse(cmbMinA3T.Text))
                     {
@@ -526,7 +526,7 @@ namespace TORVOTEC
                         }
                     }
                 }
-                if (cmbMinB3T.Text != "OFF")
+                if (!IsInputData_Off(cmbMinB3T))
                 {
                     if (cmbMinB3T.Text != "" && 100 < double.Parse(cmbMinB3T.Text))
                     {
@@ -545,7 +545,7 @@ namespace TORVOTEC
                 {
                     return false;
                 }
-                if (cmbMaxA4T.Text != "OFF")
+                if (!IsInputData_Off(cmbMaxA4T))
                 {
                     if (cmbMaxA4T.Text != "" && 100 < double.Parse(cmbMaxA4T.Text))
                     {
@@ -557,7 +557,7 @@ namespace TORVOTEC
                         }
                     }
                 }
-                if (cmbMaxB4T.Text != "OFF")
+                if (!IsInputData_Off(cmbMaxB4T))
                 {
                     if (cmbMaxB4T.Text != "" && 100 < double.Parse(cmbMaxB4T.Text))
                     {
@@ -569,7 +569,7 @@ namespace TORVOTEC
                         }
                     }
                 }
-                if (cmbMinA4T.Text != "OFF")
+                if (!IsInputData_Off(cmbMinA4T))
                 {
                     if (cmbMinA4T.Text != "" && 100 < double.Parse(cmbMinA4T.Text))
                     {
@@ -581,7 +581,7 @@ namespace TORVOTEC
                         }
                     }
                 }
-                if (cmbMinB4T.Text != "OFF")
+                if (!IsInputData_Off(cmbMinB4T))
                 {
                     if (cmbMinB4T.Text != "" && 100 < double.Parse(cmbMinB4T.Text))
                     {
@@ -995,6 +995,8 @@ namespace TORVOTEC
                 if (ErrMsg != "")
                 {
                     MessageBox.Show("Failed to get the data(" + ErrMsg + ").");
+                    // The DIP switch read ends the code-driven filling, failed or not.
+                    if (DataName == "IVディップスイッチ取得") m_ReadData = false;
                 }
                 else
                 {
@@ -1062,15 +1064,16 @@ namespace TORVOTEC
         private void SetLoadFactor()
         {
             // Output torque is set load % / 100 × rated torque, shown to one decimal place: 80 %
-            // of 25.0 gives 20.0. If the rated torque is empty, the field is blank. Any combo text
-            // other than OFF must parse as a number, or float.Parse throws.
+            // of 25.0 gives 20.0. If the set load or the rated torque is empty, the field is
+            // blank. Any other combo text than OFF, in any case, must parse as a number, or
+            // float.Parse throws.
             if (this.m_BoardCom != null)
             {
-                if (this.cmbMaxA1T.Text == "OFF")
+                if (this.IsInputData_Off(this.cmbMaxA1T))
                 {
                     this.txtMaxA1R.Text = "OFF";
                 }
-                else if (this.txtRatedT.Text != "")
+                else if (this.cmbMaxA1T.Text != "" && this.txtRatedT.Text != "")
                 {
                     this.txtMaxA1R.Text = (float.Parse(this.cmbMaxA1T.Text) / 100f * float.Parse(this.txtRatedT.Text)).ToString("F1");
                 }
@@ -1082,11 +1085,11 @@ namespace TORVOTEC
 
             if (this.m_BoardCom != null)
             {
-                if (this.cmbMaxB1T.Text == "OFF")
+                if (this.IsInputData_Off(this.cmbMaxB1T))
                 {
                     this.txtMaxB1R.Text = "OFF";
                 }
-                else if (this.txtRatedT.Text != "")
+                else if (this.cmbMaxB1T.Text != "" && this.txtRatedT.Text != "")
                 {
                     this.txtMaxB1R.Text = (float.Parse(this.cmbMaxB1T.Text) / 100f * float.Parse(this.txtRatedT.Text)).ToString("F1");
                 }
@@ -1097,11 +1100,11 @@ namespace TORVOTEC
             }
             if (this.m_BoardCom != null)
             {
-                if (this.cmbMinA1T.Text == "OFF")
+                if (this.IsInputData_Off(this.cmbMinA1T))
                 {
                     this.txtMinA1R.Text = "OFF";
                 }
-                else if (this.txtRatedT.Text != "")
+                else if (this.cmbMinA1T.Text != "" && this.txtRatedT.Text != "")
                 {
                     this.txtMinA1R.Text = (float.Parse(this.cmbMinA1T.Text) / 100f * float.Parse(this.txtRatedT.Text)).ToString("F1");
                 }
@@ -1112,11 +1115,11 @@ namespace TORVOTEC
             }
             if (this.m_BoardCom != null)
             {
-                if (this.cmbMinB1T.Text == "OFF")
+                if (this.IsInputData_Off(this.cmbMinB1T))
                 {
                     this.txtMinB1R.Text = "OFF";
                 }
-                else if (this.txtRatedT.Text != "")
+                else if (this.cmbMinB1T.Text != "" && this.txtRatedT.Text != "")
                 {
                     this.txtMinB1R.Text = (float.Parse(this.cmbMinB1T.Text) / 100f * float.Parse(this.txtRatedT.Text)).ToString("F1");
                 }
@@ -1127,11 +1130,11 @@ namespace TORVOTEC
             }
             if (this.m_BoardCom != null)
             {
-                if (this.cmbMaxA2T.Text == "OFF")
+                if (this.IsInputData_Off(this.cmbMaxA2T))
                 {
                     this.txtMaxA2R.Text = "OFF";
                 }
-                else if (this.txtRatedT.Text != "")
+                else if (this.cmbMaxA2T.Text != "" && this.txtRatedT.Text != "")
                 {
                     this.txtMaxA2R.Text = (float.Parse(this.cmbMaxA2T.Text) / 100f * float.Parse(this.txtRatedT.Text)).ToString("F1");
                 }
@@ -1142,11 +1145,11 @@ namespace TORVOTEC
             }
             if (this.m_BoardCom != null)
             {
-                if (this.cmbMaxB2T.Text == "OFF")
+                if (this.IsInputData_Off(this.cmbMaxB2T))
                 {
                     this.txtMaxB2R.Text = "OFF";
                 }
-                else if (this.txtRatedT.Text != "")
+                else if (this.cmbMaxB2T.Text != "" && this.txtRatedT.Text != "")
                 {
                     this.txtMaxB2R.Text = (float.Parse(this.cmbMaxB2T.Text) / 100f * float.Parse(this.txtRatedT.Text)).ToString("F1");
                 }
@@ -1157,11 +1160,11 @@ namespace TORVOTEC
             }
             if (this.m_BoardCom != null)
             {
-                if (this.cmbMinA2T.Text == "OFF")
+                if (this.IsInputData_Off(this.cmbMinA2T))
                 {
                     this.txtMinA2R.Text = "OFF";
                 }
-                else if (this.txtRatedT.Text != "")
+                else if (this.cmbMinA2T.Text != "" && this.txtRatedT.Text != "")
                 {
                     this.txtMinA2R.Text = (float.Parse(this.cmbMinA2T.Text) / 100f * float.Parse(this.txtRatedT.Text)).ToString("F1");
                 }
@@ -1172,11 +1175,11 @@ namespace TORVOTEC
             }
             if (this.m_BoardCom != null)
             {
-                if (this.cmbMinB2T.Text == "OFF")
+                if (this.IsInputData_Off(this.cmbMinB2T))
                 {
                     this.txtMinB2R.Text = "OFF";
                 }
-                else if (this.txtRatedT.Text != "")
+                else if (this.cmbMinB2T.Text != "" && this.txtRatedT.Text != "")
                 {
                     this.txtMinB2R.Text = (float.Parse(this.cmbMinB2T.Text) / 100f * float.Parse(this.txtRatedT.Text)).ToString("F1");
                 }
@@ -1187,11 +1190,11 @@ namespace TORVOTEC
             }
             if (this.m_BoardCom != null)
             {
-                if (this.cmbMaxA3T.Text == "OFF")
+                if (this.IsInputData_Off(this.cmbMaxA3T))
                 {
                     this.txtMaxA3R.Text = "OFF";
                 }
-                else if (this.txtRatedT.Text != "")
+                else if (this.cmbMaxA3T.Text != "" && this.txtRatedT.Text != "")
                 {
                     this.txtMaxA3R.Text = (float.Parse(this.cmbMaxA3T.Text) / 100f * float.Parse(this.txtRatedT.Text)).ToString("F1");
                 }
@@ -1202,11 +1205,11 @@ namespace TORVOTEC
             }
             if (this.m_BoardCom != null)
             {
-                if (this.cmbMaxB3T.Text == "OFF")
+                if (this.IsInputData_Off(this.cmbMaxB3T))
                 {
                     this.txtMaxB3R.Text = "OFF";
                 }
-                else if (this.txtRatedT.Text != "")
+                else if (this.cmbMaxB3T.Text != "" && this.txtRatedT.Text != "")
                 {
                     this.txtMaxB3R.Text = (float.Parse(this.cmbMaxB3T.Text) / 100f * float.Parse(this.txtRatedT.Text)).ToString("F1");
                 }
@@ -1217,11 +1220,11 @@ namespace TORVOTEC
             }
             if (this.m_BoardCom != null)
             {
-                if (this.cmbMinA3T.Text == "OFF")
+                if (this.IsInputData_Off(this.cmbMinA3T))
                 {
                     this.txtMinA3R.Text = "OFF";
                 }
-                else if (this.txtRatedT.Text != "")
+                else if (this.cmbMinA3T.Text != "" && this.txtRatedT.Text != "")
                 {
                     this.txtMinA3R.Text = (float.Parse(this.cmbMinA3T.Text) / 100f * float.Parse(this.txtRatedT.Text)).ToString("F1");
                 }
@@ -1232,11 +1235,11 @@ namespace TORVOTEC
             }
             if (this.m_BoardCom != null)
             {
-                if (this.cmbMinB3T.Text == "OFF")
+                if (this.IsInputData_Off(this.cmbMinB3T))
                 {
                     this.txtMinB3R.Text = "OFF";
                 }
-                else if (this.txtRatedT.Text != "")
+                else if (this.cmbMinB3T.Text != "" && this.txtRatedT.Text != "")
                 {
                     this.txtMinB3R.Text = (float.Parse(this.cmbMinB3T.Text) / 100f * float.Parse(this.txtRatedT.Text)).ToString("F1");
                 }
@@ -1247,11 +1250,11 @@ namespace TORVOTEC
             }
             if (this.m_BoardCom != null)
             {
-                if (this.cmbMaxA4T.Text == "OFF")
+                if (this.IsInputData_Off(this.cmbMaxA4T))
                 {
                     this.txtMaxA4R.Text = "OFF";
                 }
-                else if (this.txtRatedT.Text != "")
+                else if (this.cmbMaxA4T.Text != "" && this.txtRatedT.Text != "")
                 {
                     this.txtMaxA4R.Text = (float.Parse(this.cmbMaxA4T.Text) / 100f * float.Parse(this.txtRatedT.Text)).ToString("F1");
                 }
@@ -1262,11 +1265,11 @@ namespace TORVOTEC
             }
             if (this.m_BoardCom != null)
             {
-                if (this.cmbMaxB4T.Text == "OFF")
+                if (this.IsInputData_Off(this.cmbMaxB4T))
                 {
                     this.txtMaxB4R.Text = "OFF";
                 }
-                else if (this.txtRatedT.Text != "")
+                else if (this.cmbMaxB4T.Text != "" && this.txtRatedT.Text != "")
                 {
                     this.txtMaxB4R.Text = (float.Parse(this.cmbMaxB4T.Text) / 100f * float.Parse(this.txtRatedT.Text)).ToString("F1");
                 }
@@ -1277,11 +1280,11 @@ namespace TORVOTEC
             }
             if (this.m_BoardCom != null)
             {
-                if (this.cmbMinA4T.Text == "OFF")
+                if (this.IsInputData_Off(this.cmbMinA4T))
                 {
                     this.txtMinA4R.Text = "OFF";
                 }
-                else if (this.txtRatedT.Text != "")
+                else if (this.cmbMinA4T.Text != "" && this.txtRatedT.Text != "")
                 {
                     this.txtMinA4R.Text = (float.Parse(this.cmbMinA4T.Text) / 100f * float.Parse(this.txtRatedT.Text)).ToString("F1");
                 }
@@ -1292,11 +1295,11 @@ namespace TORVOTEC
             }
             if (this.m_BoardCom != null)
             {
-                if (this.cmbMinB4T.Text == "OFF")
+                if (this.IsInputData_Off(this.cmbMinB4T))
                 {
                     this.txtMinB4R.Text = "OFF";
                 }
-                else if (this.txtRatedT.Text != "")
+                else if (this.cmbMinB4T.Text != "" && this.txtRatedT.Text != "")
                 {
                     this.txtMinB4R.Text = (float.Parse(this.cmbMinB4T.Text) / 100f * float.Parse(this.txtRatedT.Text)).ToString("F1");
                 }
@@ -1539,8 +1542,7 @@ namespace TORVOTEC
                 {
                     //文字列を中央右に表示
                     StringFormat stringFormat = new StringFormat();
-                    // Far on both axes places the text at the bottom right of the item bounds.
-                    stringFormat.LineAlignment = StringAlignment.Far;
+                    stringFormat.LineAlignment = StringAlignment.Center;
                     stringFormat.Alignment = StringAlignment.Far;
 
                     Brush brush = new SolidBrush(combobox.ForeColor);

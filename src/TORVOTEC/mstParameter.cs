@@ -184,6 +184,8 @@ namespace TORVOTEC
                 // メッセージを書く
                 if (ErrMsg != "")
                 {
+                    // A failed write ends the click's batch, so the next click starts afresh.
+                    WriteFlag = 0;
                     MessageBox.Show("書き込みに失敗しました。(" + ErrMsg + ")");
                 }
                 else

@@ -223,6 +223,13 @@ namespace TORVOTEC.Tests
                     f => messages.Contains("Writing is complete."),
                     f => { Ui.Get<clsBoardCommunication>(f, "m_BoardCom").ReadData(1, "IV保持レジスタ全取得", (t, n, ok, msg, data) => after = data); return true; },
                     f => after != null,
+                    // a cleared set load leaves its torque blank when another set load is picked
+                    f => { Ui.Get<ComboBox>(dialog, "cmbMaxB1T").Text = ""; Ui.Get<ComboBox>(dialog, "cmbMaxA1T").SelectedIndex = 1; return true; },
+                    f => Text(dialog, "txtMaxB1R") == "" && Text(dialog, "txtMaxA1R") != "",
+                    // OFF typed in any case is written as OFF (typed into the edit box: setting the combo's
+                    // Text would pick the item that matches)
+                    f => { Ui.Get<TextBox>(Ui.Get<ComboBox>(dialog, "cmbMaxA1T"), "textbox_ctrl").Text = "off"; dialog.BeginInvoke(new MethodInvoker(() => Ui.Call(dialog, "btnWrite_Click", dialog, EventArgs.Empty))); return true; },
+                    f => messages.Count(m => m == "Writing is complete.") == 2,
                     f => { dialog.BeginInvoke(new MethodInvoker(() => Ui.Call(dialog, "mstParaAcc_Click", dialog, EventArgs.Empty))); return true; },
                     f => master != null && Text(master, "txtASensorXoffset") == "0" && Text(master, "txtZeroA") != null,
                     f => { Ui.Get<TextBox>(master, "txtAccWrite").Text = "12\r\n-3\r\n4"; master.BeginInvoke(new MethodInvoker(() => Ui.Call(master, "btnPrmWriteM_click", master, EventArgs.Empty))); return true; },
