@@ -628,8 +628,6 @@ namespace RS485_Sample.ThreadClass
         /// <param name="ErrMsg"></param>
         private void OnReadSlaveInfo(List<byte> lstData, int ErrCode, string ErrMsg)
         {
-            string ProductName = Encoding.ASCII.GetString(lstData.ToArray(), 0, lstData.Count).Trim();
-
             // The hex string is four digits wide, so Substring(2, …) always has the last two hex
             // digits to read.
             string TmpVersionData = lstData[1].ToString("x4");
@@ -1204,7 +1202,7 @@ namespace RS485_Sample.ThreadClass
                         {
                             if (WriteData.Trim().ToUpper() != "OFF")
                             {
-                                prmWrite.OnDataWriteComplete(null, 255, "Data error");
+                                prmWrite.OnDataWriteComplete(null, clsModbusCommon.ERR_OTHER, "Data error");
                                 return;
                             }
                             Req.usData = 0;
@@ -1316,8 +1314,8 @@ namespace RS485_Sample.ThreadClass
             {
                 DataRecved = Event;
                 clsRequestCommon Req = new clsRequestCommon();
-                Req.startAddress = 100;
-                Req.usData = 9;
+                Req.startAddress = SAMPLING_START_ADDRESS;
+                Req.usData = SAMPLING_DATA_NUM2;
                 Req.slaveNo = slaveNo;
                 clsReadInputRegister d = new clsReadInputRegister(Req, OnDataRecved2);
                 // This performs a single read of 9 registers, the same layout as SamplingStart2.
@@ -1455,34 +1453,34 @@ namespace RS485_Sample.ThreadClass
                 {
                     if (ErrMsg == null || ErrMsg == "")
                     {
-                        List<ushort> lstlst = new List<ushort>();
+                        List<ushort> lstRegister = new List<ushort>();
                         for (int i = 0; i < lstData.Count - 1; i+=2)
                         {
                             // Each pair of bytes forms one big-endian register, e.g. 0x01,0x2C
                             // gives 300. The loop stops at Count - 1, so a trailing odd byte is
                             // dropped.
-                            lstlst.Add( (ushort)( lstData[i] << 8 |lstData[i+1]));
+                            lstRegister.Add( (ushort)( lstData[i] << 8 |lstData[i+1]));
                             // Once the third register is in, a derived torque word is inserted
                             // right after it. Every register the board sends from the fourth
                             // onward therefore shifts up by one index in the list handed to
                             // DataRecved.
-                            if(lstlst.Count == 3)
+                            if(lstRegister.Count == 3)
                             {
                                 double Torque = 0;
                                 // The third register holds power in tenths, e.g. 300 becomes 30.0
                                 // before the torque calculation.
-                                if (!CalcTorque(lstlst[2] * 0.1, out Torque))
+                                if (!CalcTorque(lstRegister[2] * 0.1, out Torque))
                                 {
                                     Torque = 0;
                                 }
                                 // Torque is sent back in tenths and truncated by the cast, e.g.
                                 // 12.34 becomes 123. A failed calculation stores 0 instead of
                                 // stopping the sample.
-                                lstlst.Add((ushort)(Torque * 10));
+                                lstRegister.Add((ushort)(Torque * 10));
                                
                             }
                         }
-                        DataRecved(lstlst);
+                        DataRecved(lstRegister);
                     }
                 }
             }
@@ -1499,12 +1497,12 @@ namespace RS485_Sample.ThreadClass
                 {
                     if (ErrMsg == null || ErrMsg == "")
                     {
-                        List<ushort> lstlst = new List<ushort>();
+                        List<ushort> lstRegister = new List<ushort>();
                         for (int i = 0; i < lstData.Count - 1; i += 2)
                         {
-                            lstlst.Add((ushort)(lstData[i] << 8 | lstData[i + 1]));
+                            lstRegister.Add((ushort)(lstData[i] << 8 | lstData[i + 1]));
                         }
-                        DataRecved(lstlst);
+                        DataRecved(lstRegister);
                     }
                 }
             }
@@ -1603,7 +1601,7 @@ namespace RS485_Sample.ThreadClass
             // Function 5 with 0xFF00 is the Modbus "write single coil ON". The start, stop, clear
             // and error-clear commands are each a separate coil address.
             Req.usData = 0xff00;
-            Req.functionCode = 0x5;
+            Req.functionCode = clsModbusCommon.FUNC_FORCE_SINGLE_COIL;
 
             clsReadWriteCommon d = new clsReadWriteCommon(Req, CompEvent);
             thrMod.AddRequest(d, true);
@@ -1621,7 +1619,7 @@ namespace RS485_Sample.ThreadClass
             Req.startAddress = MOTOR_STOP;
             Req.slaveNo = m_nSlaveNo;
             Req.usData = 0xff00;
-            Req.functionCode = 0x5;
+            Req.functionCode = clsModbusCommon.FUNC_FORCE_SINGLE_COIL;
 
             clsReadWriteCommon d = new clsReadWriteCommon(Req, CompEvent);
             thrMod.AddRequest(d, true);
@@ -1636,11 +1634,11 @@ namespace RS485_Sample.ThreadClass
         public void GetMotorStatus(OnDataRecved CompEvent)
         {
             clsRequestCommon Req = new clsRequestCommon();
-            Req.startAddress = 100;
+            Req.startAddress = MOTOR_STOP;
             Req.slaveNo = m_nSlaveNo;
             Req.usData = 0x1;
             // Function 1 reads coils. One coil is read at 100, the same address used by MotorStop.
-            Req.functionCode = 0x1;
+            Req.functionCode = clsModbusCommon.FUNC_READ_COIL_STATUS;
 
             clsReadWriteCommon d = new clsReadWriteCommon(Req, CompEvent);
             thrMod.AddRequest(d, true);
@@ -1658,7 +1656,7 @@ namespace RS485_Sample.ThreadClass
             Req.startAddress = ERR_CLEAR;
             Req.slaveNo = m_nSlaveNo;
             Req.usData = 0xff00;
-            Req.functionCode = 0x5;
+            Req.functionCode = clsModbusCommon.FUNC_FORCE_SINGLE_COIL;
 
             clsReadWriteCommon d = new clsReadWriteCommon(Req, CompEvent);
             thrMod.AddRequest(d, true);
@@ -1678,7 +1676,7 @@ namespace RS485_Sample.ThreadClass
             Req.usData = (ushort)ErrCount;
             // Function 6 writes a single holding register. The count is cast to ushort, so
             // negative or oversized values wrap.
-            Req.functionCode = 0x6;
+            Req.functionCode = clsModbusCommon.FUNC_PRESET_SINGLE_REGISTER;
 
             clsReadWriteCommon d = new clsReadWriteCommon(Req, CompEvent);
             thrMod.AddRequest(d, true);
@@ -1695,7 +1693,7 @@ namespace RS485_Sample.ThreadClass
             Req.startAddress = ERR_COUNT_CLEAR;
             Req.slaveNo = m_nSlaveNo;
             Req.usData = 0xff00;
-            Req.functionCode = 0x5;
+            Req.functionCode = clsModbusCommon.FUNC_FORCE_SINGLE_COIL;
 
             clsReadWriteCommon d = new clsReadWriteCommon(Req, CompEvent);
             thrMod.AddRequest(d, true);
@@ -1712,7 +1710,7 @@ namespace RS485_Sample.ThreadClass
             Req.startAddress = LOG_CLEAR;
             Req.slaveNo = m_nSlaveNo;
             Req.usData = 0xff00;
-            Req.functionCode = 0x5;
+            Req.functionCode = clsModbusCommon.FUNC_FORCE_SINGLE_COIL;
 
             clsReadWriteCommon d = new clsReadWriteCommon(Req, CompEvent);
             thrMod.AddRequest(d, true);
@@ -1727,7 +1725,7 @@ namespace RS485_Sample.ThreadClass
             Req.startAddress = LOG_CLEAR2;
             Req.slaveNo = m_nSlaveNo;
             Req.usData = 0xff00;
-            Req.functionCode = 0x5;
+            Req.functionCode = clsModbusCommon.FUNC_FORCE_SINGLE_COIL;
 
             clsReadWriteCommon d = new clsReadWriteCommon(Req, CompEvent);
             thrMod.AddRequest(d, true);
@@ -1742,7 +1740,7 @@ namespace RS485_Sample.ThreadClass
             Req.startAddress = ERR_CLEAR2;
             Req.slaveNo = m_nSlaveNo;
             Req.usData = 0xff00;
-            Req.functionCode = 0x5;
+            Req.functionCode = clsModbusCommon.FUNC_FORCE_SINGLE_COIL;
 
             clsReadWriteCommon d = new clsReadWriteCommon(Req, CompEvent);
             thrMod.AddRequest(d, true);
@@ -1811,18 +1809,18 @@ namespace RS485_Sample.ThreadClass
         /// <param name="ErrMsg"></param>
         private void OnLogDataRecved(List<byte> lstData, int ErrCode, string ErrMsg)
         {
-            List<ushort> lstlst = new List<ushort>();
+            List<ushort> lstRegister = new List<ushort>();
             for (int i = 0; i < lstData.Count - 1; i += 2)
             {
-                lstlst.Add((ushort)(lstData[i] << 8 | lstData[i + 1]));
+                lstRegister.Add((ushort)(lstData[i] << 8 | lstData[i + 1]));
             }
-            m_lstlstLogData.Add(lstlst);
+            m_lstlstLogData.Add(lstRegister);
 
             // 通常ログの場合、トルク演算を行う
             if (3 == m_lstlstLogData.Count)
             {
                 List<ushort> lstTorque = new List<ushort>();
-                foreach (ushort Denryoku in lstlst)
+                foreach (ushort Denryoku in lstRegister)
                 {
                     double Torque = 0;
                     try
@@ -1864,12 +1862,12 @@ namespace RS485_Sample.ThreadClass
         /// <param name="ErrMsg"></param>
         private void OnLogDataRecved2(List<byte> lstData, int ErrCode, string ErrMsg)
         {
-            List<ushort> lstlst = new List<ushort>();
+            List<ushort> lstRegister = new List<ushort>();
             for (int i = 0; i < lstData.Count - 1; i += 2)
             {
-                lstlst.Add((ushort)(lstData[i] << 8 | lstData[i + 1]));
+                lstRegister.Add((ushort)(lstData[i] << 8 | lstData[i + 1]));
             }
-            m_lstlstLogData.Add(lstlst);
+            m_lstlstLogData.Add(lstRegister);
 
             // 9行受信したら通知する
             // 通常ログはカウントが違うので条件も違う

@@ -114,7 +114,6 @@ namespace RS485_Sample.ThreadClass
         {
             this.slaveNo = 0;
             // functionCode is never initialised here and stays at its default of 0.
-            this.slaveNo = 0;
             this.errorCode = 0;
             this.errorMsg = string.Empty;
             // Stays null until a subclass fills it in.

@@ -122,7 +122,7 @@ namespace RS485_Sample.ThreadClass
 
                 // Function codes 0x0F and 0x10 also carry a 2-byte register count and a 1-byte
                 // data byte count.
-                if (this.baseReq.functionCode == 0x0f || this.baseReq.functionCode == 0x10)
+                if (this.baseReq.functionCode == clsModbusCommon.FUNC_FORCE_MULTIPLE_COILS || this.baseReq.functionCode == clsModbusCommon.FUNC_PRESET_MULTIPLE_REGISTER)
                 {
                     //データバイト数を埋めるファンクションコード
                     useDataLength = true;
@@ -141,7 +141,7 @@ namespace RS485_Sample.ThreadClass
                     cReqSenden[0] = (byte)this.baseReq.slaveNo;
                     cReqSenden[1] = (byte)this.baseReq.functionCode;
 
-                    byte[] bytStartAddress = BitConverter.GetBytes(((ushort)this.baseReq.startAddress));
+                    byte[] bytStartAddress = BitConverter.GetBytes(this.baseReq.startAddress);
                     cReqSenden[2] = bytStartAddress[1];
                     cReqSenden[3] = bytStartAddress[0];
 
@@ -150,7 +150,7 @@ namespace RS485_Sample.ThreadClass
                     {
                         // The register count is data bytes / 2, so an odd data length is rounded
                         // down. For 0x0F it is the coil count, eight coils to a data byte.
-                        byte[] bytDataLength = BitConverter.GetBytes((ushort)(this.baseReq.functionCode == 0x0f ? bytDatum.Length * 8 : bytDatum.Length / 2));
+                        byte[] bytDataLength = BitConverter.GetBytes((ushort)(this.baseReq.functionCode == clsModbusCommon.FUNC_FORCE_MULTIPLE_COILS ? bytDatum.Length * 8 : bytDatum.Length / 2));
                         cReqSenden[4] = bytDataLength[1];
                         cReqSenden[5] = bytDataLength[0];
                         // The byte count is cut to one byte, so data longer than 255 bytes wraps.
@@ -174,7 +174,7 @@ namespace RS485_Sample.ThreadClass
 
                     if (useDataLength)
                     {
-                        byte[] bytDataLength = BitConverter.GetBytes((ushort)(this.baseReq.functionCode == 0x0f ? bytDatum.Length * 8 : bytDatum.Length / 2));
+                        byte[] bytDataLength = BitConverter.GetBytes((ushort)(this.baseReq.functionCode == clsModbusCommon.FUNC_FORCE_MULTIPLE_COILS ? bytDatum.Length * 8 : bytDatum.Length / 2));
                         cSEND_TELEGRAM[4] = bytDataLength[1];
                         cSEND_TELEGRAM[5] = bytDataLength[0];
                         cSEND_TELEGRAM[6] = (byte)bytDatum.Length;
@@ -210,7 +210,7 @@ namespace RS485_Sample.ThreadClass
                 foreach (byte b in resData)
                 {
                     if (sAll != "") { sAll += ","; }
-                    sAll = sAll + "0x" + ((int)b).ToString("X");
+                    sAll = sAll + "0x" + b.ToString("X");
                 }
 
                 //受信電文情報初期化
@@ -311,7 +311,7 @@ namespace RS485_Sample.ThreadClass
                 {
                     this.baseRes.errorMsg = "Slave No error:" + resData[0];
                     //2016.10.31 チェック処理機能用 内部エラー（スタブ）追加開始---------------------------
-                    this.baseRes.errorCode = 255;
+                    this.baseRes.errorCode = clsModbusCommon.ERR_OTHER;
                     //2016.10.31 チェック処理機能用 内部エラー（スタブ）追加終了--------------------------
                     ret = false;
                 }
@@ -320,13 +320,13 @@ namespace RS485_Sample.ThreadClass
                 {
                     // An exception reply has the function code with 0x80 added, and the byte after
                     // it carries the error code.
-                    int erroat = (resData[1] - 128);
+                    int exceptionFuncCode = resData[1] - clsModbusCommon.ABNORMAL_FUNC_CODE;
                     ret = false;
-                    if (erroat != funcCode)
+                    if (exceptionFuncCode != funcCode)
                     {
                         this.baseRes.errorMsg = "Function code error:" + resData[1].ToString("x4");
                         //2016.10.31 チェック処理機能用 内部エラー（スタブ）追加開始---------------------------
-                        this.baseRes.errorCode = 255;
+                        this.baseRes.errorCode = clsModbusCommon.ERR_OTHER;
                         //2016.10.31 チェック処理機能用 内部エラー（スタブ）追加終了--------------------------
                     }
                     else
@@ -336,16 +336,16 @@ namespace RS485_Sample.ThreadClass
                         this.baseRes.errorCode = resData[2];
                         switch (resData[2])
                         {
-                            case 0x02:
+                            case clsModbusCommon.ERR_ADDRESS:
                                 this.baseRes.errorMsg = "Start address error";
                                 break;
-                            case 0x03:
+                            case clsModbusCommon.ERR_DATA:
                                 this.baseRes.errorMsg = "Data error";
                                 break;
-                            case 0x01:
+                            case clsModbusCommon.ERR_FUNCTION:
                                 this.baseRes.errorMsg = "Function code error";
                                 break;
-                            case 0x04:
+                            case clsModbusCommon.ERR_LOGIN:
                                 this.baseRes.errorMsg = "Login error";
                                 break;
                             default:
@@ -374,7 +374,7 @@ namespace RS485_Sample.ThreadClass
                         {
                             Console.WriteLine("CRC16不一致: 計算_" + crc16[i] + " 受信_" + resData[orgData.Length + i]);
                             this.baseRes.errorMsg = "CRC16 mismatch";
-                            this.baseRes.errorCode = 255;
+                            this.baseRes.errorCode = clsModbusCommon.ERR_OTHER;
                             ret = false;
                             break;
                         }

@@ -1,8 +1,5 @@
-using TORVOTEC;
-using RS485_Sample;
 using System;
 using System.Collections.Generic;
-using System.Net.Sockets;
 
 namespace RS485_Sample.ThreadClass
 {

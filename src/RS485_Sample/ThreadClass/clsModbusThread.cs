@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO.Ports;
 using System.Diagnostics;
-using RS485_Sample.ThreadClass;
 
 namespace RS485_Sample.ThreadClass
 {
@@ -11,7 +10,6 @@ namespace RS485_Sample.ThreadClass
     /// </summary>
     class clsModbusThread:clsBaseThread, IDisposable
     {
-        public static Stopwatch teratera = new Stopwatch();
         // 各種定数
         public enum enStatus
         {
@@ -138,9 +136,9 @@ namespace RS485_Sample.ThreadClass
         private const int PARITY_NONE   = 0;          // パリティ：無し
         private const int PARITY_ODD    = 1;          // パリティ：奇数
         private const int PARITY_EVEN   = 2;          // パリティ：偶数
-        private const int STOPBISTS_NONE = 0;         // ストップビット：無し
-        private const int STOPBISTS_ONE = 1;          // ストップビット：1bit
-        private const int STOPBISTS_TWO = 2;          // ストップビット：2bit
+        private const int STOPBITS_NONE = 0;         // ストップビット：無し
+        private const int STOPBITS_ONE = 1;          // ストップビット：1bit
+        private const int STOPBITS_TWO = 2;          // ストップビット：2bit
 
         /// <summary>
         /// True while a request is out; cleared by the send timer, the timeout branch or
@@ -257,13 +255,13 @@ namespace RS485_Sample.ThreadClass
                 switch (prmSerial.intStopBit)
                 {
                     // SerialPort has no setting without a stop bit, so code 0 takes one.
-                    case STOPBISTS_NONE:
+                    case STOPBITS_NONE:
                         serPort.StopBits = StopBits.One;
                         break;
-                    case STOPBISTS_ONE:
+                    case STOPBITS_ONE:
                         serPort.StopBits = StopBits.One;
                         break;
-                    case STOPBISTS_TWO:
+                    case STOPBITS_TWO:
                         serPort.StopBits = StopBits.Two;
                         break;
                     // Unknown stop-bit codes fall back to the same setting as 0.
@@ -278,8 +276,8 @@ namespace RS485_Sample.ThreadClass
                 // 状態変更
                 enComStat = enStatus.INITIAL;
 
-                // The handler is attached on every call; the shown code calls InitSirial once, at
-                // the start of MainProc.
+                // The handler is attached on every call; InitSirial is called once, at the start
+                // of MainProc.
                 serPort.DataReceived += new SerialDataReceivedEventHandler(serPort_DataReceived);
 
             }
@@ -509,7 +507,7 @@ namespace RS485_Sample.ThreadClass
             try
             {
                 Stopwatch cSw = new Stopwatch();
-                int iRecvSize = (int)serPort.BytesToRead;
+                int iRecvSize = serPort.BytesToRead;
                 //戻り値
 
                 if (serPort.BytesToRead != 0)
@@ -519,7 +517,7 @@ namespace RS485_Sample.ThreadClass
                     while (true)
                     {
                         //受信サイズ計算
-                        iRecvSize = (int)serPort.BytesToRead;
+                        iRecvSize = serPort.BytesToRead;
                         if (iRecvSize > 0)
                         {
                             cSw.Restart();
@@ -582,8 +580,6 @@ namespace RS485_Sample.ThreadClass
         /// </summary>
         protected override void MainProc()
         {
-            string strRecvLogData = String.Empty;
-
             try
             {
                 // シリアルポートの初期設定
@@ -792,7 +788,7 @@ namespace RS485_Sample.ThreadClass
                 switch (cReq.baseReq.functionCode)
                 {
                     //機器例情報取得
-                    case 0x11:
+                    case clsModbusCommon.FUNC_REPORT_SLAVE_ID:
                         clsReportSlaveID cRes = (clsReportSlaveID)cReq;
                         break;
                     default:
@@ -819,7 +815,7 @@ namespace RS485_Sample.ThreadClass
 	        {
                 List<byte> lstRet = new List<byte>();
                 Stopwatch cSw = new Stopwatch();
-                int iRecvSize = (int)serPort.BytesToRead;
+                int iRecvSize = serPort.BytesToRead;
                 //戻り値
 
                 if (serPort.BytesToRead != 0)
@@ -827,7 +823,7 @@ namespace RS485_Sample.ThreadClass
                     while (true)
                     {
                         //受信サイズ計算
-                        iRecvSize = (int)serPort.BytesToRead;
+                        iRecvSize = serPort.BytesToRead;
                         if (iRecvSize > 0)
                         {
                             //受信データ
@@ -889,19 +885,19 @@ namespace RS485_Sample.ThreadClass
                                     // other code takes the whole buffer.
                                     switch (RecData[1])
                                     {
-                                        case 0x01:
-                                        case 0x02:
-                                        case 0x03:
-                                        case 0x04:
+                                        case clsModbusCommon.FUNC_READ_COIL_STATUS:
+                                        case clsModbusCommon.FUNC_READ_INPUT_STATUS:
+                                        case clsModbusCommon.FUNC_READ_HOLDING_REGISTER:
+                                        case clsModbusCommon.FUNC_READ_INPUT_REGISTER:
                                             iPacketSize = RecData[2] + 5;
                                             break;
-                                        case 0x05:
-                                        case 0x06:
-                                        case 0x0F:
-                                        case 0x10:
+                                        case clsModbusCommon.FUNC_FORCE_SINGLE_COIL:
+                                        case clsModbusCommon.FUNC_PRESET_SINGLE_REGISTER:
+                                        case clsModbusCommon.FUNC_FORCE_MULTIPLE_COILS:
+                                        case clsModbusCommon.FUNC_PRESET_MULTIPLE_REGISTER:
                                             iPacketSize = 8;
                                             break;
-                                        case 0x11:
+                                        case clsModbusCommon.FUNC_REPORT_SLAVE_ID:
                                             iPacketSize = 6;
                                             break;
                                         default:
@@ -973,7 +969,7 @@ namespace RS485_Sample.ThreadClass
                                 {
 
                                     //エラーありだった場合
-                                    if ((RecData[1] & 0x80) != 0)
+                                    if ((RecData[1] & clsModbusCommon.ABNORMAL_FUNC_CODE) != 0)
                                     {
                                         //エラーコード付き
                                         if (5 <= RecData.Count)
@@ -986,10 +982,10 @@ namespace RS485_Sample.ThreadClass
 
                                         switch (RecData[1])
                                         {
-                                            case 0x01:
-                                            case 0x02:
-                                            case 0x03:
-                                            case 0x04:
+                                            case clsModbusCommon.FUNC_READ_COIL_STATUS:
+                                            case clsModbusCommon.FUNC_READ_INPUT_STATUS:
+                                            case clsModbusCommon.FUNC_READ_HOLDING_REGISTER:
+                                            case clsModbusCommon.FUNC_READ_INPUT_REGISTER:
                                                 // Read replies need address, function and count (3
                                                 // bytes) plus the counted data and two CRC bytes. A
                                                 // count of 4 therefore needs 9 bytes.
@@ -998,8 +994,8 @@ namespace RS485_Sample.ThreadClass
                                                     bSendPass = true;
                                                 }
                                                 break;
-                                            case 0x05:
-                                            case 0x06:
+                                            case clsModbusCommon.FUNC_FORCE_SINGLE_COIL:
+                                            case clsModbusCommon.FUNC_PRESET_SINGLE_REGISTER:
                                                 if(currentRequest != null)
                                                 {
                                                     // Single writes are answered with an echo, so the
@@ -1012,14 +1008,14 @@ namespace RS485_Sample.ThreadClass
                                                     }
                                                 }
                                                 break;
-                                            case 0x0F:
-                                            case 0x10:
+                                            case clsModbusCommon.FUNC_FORCE_MULTIPLE_COILS:
+                                            case clsModbusCommon.FUNC_PRESET_MULTIPLE_REGISTER:
                                                 if (8 <= RecData.Count)
                                                 {
                                                     bSendPass = true;
                                                 }
                                                 break;
-                                            case 0x11:
+                                            case clsModbusCommon.FUNC_REPORT_SLAVE_ID:
                                                 if (6 <= RecData.Count)
                                                 {
                                                     bSendPass = true;
