@@ -204,10 +204,10 @@ namespace TORVOTEC.AnimationGIF
 
 			Size         newImageSize = new Size( (int)( baseImage.Width * MovieMag ), (int)( baseImage.Height * MovieMag ) );
 
-			Bitmap       outputImege  = new Bitmap( baseImage, newImageSize );
+			Bitmap       outputImage  = new Bitmap( baseImage, newImageSize );
 
-			outputImege.Save( ms, ImageFormat.Gif );
-			outputImege.Dispose();
+			outputImage.Save( ms, ImageFormat.Gif );
+			outputImage.Dispose();
 
 			ms.Position = 0;
 
@@ -216,7 +216,7 @@ namespace TORVOTEC.AnimationGIF
 			if( AnimeGif.Length <= 0 )
 			{
 				bw.Write( ReadBytes( ms, 6 ) );                       // GIF文字コードヘッダ/GIFバージョン
-				buff = ReadBytes( ms, (int)7 );                     // 論理スクリーン記述子
+				buff = ReadBytes( ms, 7 );                          // 論理スクリーン記述子
 				if( ( buff[ 4 ] & 0x80 ) != 0 )
 				{
 					globalColorTableSize = ( buff[ 4 ] & 0x07 );
@@ -236,7 +236,7 @@ namespace TORVOTEC.AnimationGIF
 			else
 			{
 				ms.Position += 6;                                     // GIFファイル SignatureとVersionはスキップ
-				buff = ReadBytes( ms, (int)7 );                     // 論理スクリーンサイズ記述子
+				buff = ReadBytes( ms, 7 );                          // 論理スクリーンサイズ記述子
 				if( ( buff[ 4 ] & 0x80 ) != 0 )
 				{
 					globalColorTableSize = ( buff[ 4 ] & 0x07 );
@@ -254,7 +254,7 @@ namespace TORVOTEC.AnimationGIF
 			{
 				// The table has 2^(n+1) RGB entries, e.g. n=7 gives 256 × 3 = 768 bytes.
 				globalColorTable =
-					ReadBytes( ms, (int)( Math.Pow( (double)2.0F, (int)( globalColorTableSize + 1 ) ) * 3 ) );
+					ReadBytes( ms, (int)( Math.Pow( 2.0, globalColorTableSize + 1 ) * 3 ) );
 			}
 
 			bw.Write( GetGraphicControlExtension( DelayTime ) );    // コントロール拡張
@@ -277,7 +277,7 @@ namespace TORVOTEC.AnimationGIF
 
 				globalColorTableSize = ( buff[ 9 ] & 0x07 );
 				globalColorTable =
-					ReadBytes( ms, (int)( Math.Pow( (double)2.0F, (int)( globalColorTableSize + 1 ) ) * 3 ) );
+					ReadBytes( ms, (int)( Math.Pow( 2.0, globalColorTableSize + 1 ) * 3 ) );
 			}
 			// Sets the local-table flag and size so this frame's palette applies to it alone.
 			buff[ 9 ] = (byte)( buff[ 9 ] | 0x80 | globalColorTableSize );
@@ -285,7 +285,7 @@ namespace TORVOTEC.AnimationGIF
 			bw.Write( globalColorTable );
 			// Copies the image data but not the source trailer byte; a new trailer is written
 			// after it.
-			bw.Write( ReadBytes( (MemoryStream)ms, (int)( ms.Length - ms.Position - 1 ) ) );
+			bw.Write( ReadBytes( ms, (int)( ms.Length - ms.Position - 1 ) ) );
 			bw.Write( (byte)0x3b );                             // GIFの終端
 
 			// 後始末

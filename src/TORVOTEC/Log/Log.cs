@@ -5,8 +5,8 @@ using System.Text;
 namespace TORVOTEC.Log
 {
     /// <summary>
-    /// Line log file. Once it holds maxNum lines it is renamed to "name_yyyyMMddHHmmss.ext" and a
-    /// new one is started. Called from the serial thread and the UI thread.
+    /// Line log file. Once it holds maxNum lines it is renamed to "name_yyyyMMddHHmmssfff.ext" and
+    /// a new one is started. Called from the serial thread and the UI thread.
     /// </summary>
     public class Log
     {
