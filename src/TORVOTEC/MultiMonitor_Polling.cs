@@ -33,7 +33,7 @@ namespace TORVOTEC
             tmConChange.Stop();
             // These locals are only defaults; the switch below replaces them with the fields of
             // the slave whose reply is being collected.
-            ComboBox cmd = new ComboBox();
+            ComboBox cmb = new ComboBox();
             List<ushort> realData = new List<ushort>();
             ushort errData = new ushort();
             ushort[] txtData = new ushort[11];
@@ -47,97 +47,97 @@ namespace TORVOTEC
                     // comChangeCnt is the slave whose request went out on the previous tick. Its
                     // reply is unpacked into that slave's own txtData array.
                     case 1:
-                        cmd = cmbSlaveNo1;
+                        cmb = cmbSlaveNo1;
                         realData = realData1;
                         errData = errData1;
                         txtData = txtData1;
                         break;
                     case 2:
-                        cmd = cmbSlaveNo2;
+                        cmb = cmbSlaveNo2;
                         realData = realData2;
                         errData = errData2;
                         txtData = txtData2;
                         break;
                     case 3:
-                        cmd = cmbSlaveNo3;
+                        cmb = cmbSlaveNo3;
                         realData = realData3;
                         errData = errData3;
                         txtData = txtData3;
                         break;
                     case 4:
-                        cmd = cmbSlaveNo4;
+                        cmb = cmbSlaveNo4;
                         realData = realData4;
                         errData = errData4;
                         txtData = txtData4;
                         break;
                     case 5:
-                        cmd = cmbSlaveNo5;
+                        cmb = cmbSlaveNo5;
                         realData = realData5;
                         errData = errData5;
                         txtData = txtData5;
                         break;
                     case 6:
-                        cmd = cmbSlaveNo6;
+                        cmb = cmbSlaveNo6;
                         realData = realData6;
                         errData = errData6;
                         txtData = txtData6;
                         break;
                     case 7:
-                        cmd = cmbSlaveNo7;
+                        cmb = cmbSlaveNo7;
                         realData = realData7;
                         errData = errData7;
                         txtData = txtData7;
                         break;
                     case 8:
-                        cmd = cmbSlaveNo8;
+                        cmb = cmbSlaveNo8;
                         realData = realData8;
                         errData = errData8;
                         txtData = txtData8;
                         break;
                     case 9:
-                        cmd = cmbSlaveNo9;
+                        cmb = cmbSlaveNo9;
                         realData = realData9;
                         errData = errData9;
                         txtData = txtData9;
                         break;
                     case 10:
-                        cmd = cmbSlaveNo10;
+                        cmb = cmbSlaveNo10;
                         realData = realData10;
                         errData = errData10;
                         txtData = txtData10;
                         break;
                     case 11:
-                        cmd = cmbSlaveNo11;
+                        cmb = cmbSlaveNo11;
                         realData = realData11;
                         errData = errData11;
                         txtData = txtData11;
                         break;
                     case 12:
-                        cmd = cmbSlaveNo12;
+                        cmb = cmbSlaveNo12;
                         realData = realData12;
                         errData = errData12;
                         txtData = txtData12;
                         break;
                     case 13:
-                        cmd = cmbSlaveNo13;
+                        cmb = cmbSlaveNo13;
                         realData = realData13;
                         errData = errData13;
                         txtData = txtData13;
                         break;
                     case 14:
-                        cmd = cmbSlaveNo14;
+                        cmb = cmbSlaveNo14;
                         realData = realData14;
                         errData = errData14;
                         txtData = txtData14;
                         break;
                     case 15:
-                        cmd = cmbSlaveNo15;
+                        cmb = cmbSlaveNo15;
                         realData = realData15;
                         errData = errData15;
                         txtData = txtData15;
                         break;
                     case 16:
-                        cmd = cmbSlaveNo16;
+                        cmb = cmbSlaveNo16;
                         realData = realData16;
                         errData = errData16;
                         txtData = txtData16;
@@ -149,12 +149,12 @@ namespace TORVOTEC
                 // error) and 100 (combo box open).
                 int index = 0;
                 //スレーブ番号
-                if (slaveFlg_err == false && cmd.Text != "" && !cmd.DroppedDown)
+                if (slaveFlg_err == false && cmb.Text != "" && !cmb.DroppedDown)
                 {
                     // The combo box text is parsed as hexadecimal, so "1A" stores 26.
-                    txtData[index] = Convert.ToUInt16(cmd.Text, 16);
+                    txtData[index] = Convert.ToUInt16(cmb.Text, 16);
                 }
-                else if (cmd.DroppedDown) { txtData[index] = 100; }
+                else if (cmb.DroppedDown) { txtData[index] = 100; }
                 else
                 {
                     // A 0 in slot 0 makes the update tick treat this slave as being in error.
@@ -198,66 +198,66 @@ namespace TORVOTEC
                 switch (comChangeCnt)
                 {
                     case 1:
-                        cmd = cmbSlaveNo1;
+                        cmb = cmbSlaveNo1;
                         break;
                     case 2:
-                        cmd = cmbSlaveNo2;
+                        cmb = cmbSlaveNo2;
                         break;
                     case 3:
-                        cmd = cmbSlaveNo3;
+                        cmb = cmbSlaveNo3;
                         break;
                     case 4:
-                        cmd = cmbSlaveNo4;
+                        cmb = cmbSlaveNo4;
                         break;
                     case 5:
-                        cmd = cmbSlaveNo5;
+                        cmb = cmbSlaveNo5;
                         break;
                     case 6:
-                        cmd = cmbSlaveNo6;
+                        cmb = cmbSlaveNo6;
                         break;
                     case 7:
-                        cmd = cmbSlaveNo7;
+                        cmb = cmbSlaveNo7;
                         break;
                     case 8:
-                        cmd = cmbSlaveNo8;
+                        cmb = cmbSlaveNo8;
                         break;
                     case 9:
-                        cmd = cmbSlaveNo9;
+                        cmb = cmbSlaveNo9;
                         break;
                     case 10:
-                        cmd = cmbSlaveNo10;
+                        cmb = cmbSlaveNo10;
                         break;
                     case 11:
-                        cmd = cmbSlaveNo11;
+                        cmb = cmbSlaveNo11;
                         break;
                     case 12:
-                        cmd = cmbSlaveNo12;
+                        cmb = cmbSlaveNo12;
                         break;
                     case 13:
-                        cmd = cmbSlaveNo13;
+                        cmb = cmbSlaveNo13;
                         break;
                     case 14:
-                        cmd = cmbSlaveNo14;
+                        cmb = cmbSlaveNo14;
                         break;
                     case 15:
-                        cmd = cmbSlaveNo15;
+                        cmb = cmbSlaveNo15;
                         break;
                     case 16:
-                        cmd = cmbSlaveNo16;
+                        cmb = cmbSlaveNo16;
                         break;
                 }
 
                 //受信タイマー起動
-                if (m_BoardCom != null && cmd.Text != "" && !cmd.DroppedDown)
+                if (m_BoardCom != null && cmb.Text != "" && !cmb.DroppedDown)
                 {
                     // Two requests go to the same slave. OnErrCheckEvent handles the
                     // error-register reply and OnDataRecved handles the data reply. Both must
                     // report back before the next tick unpacks them.
-                    m_BoardCom.ReadDataMulti(Convert.ToInt32(cmd.Text, 16), 1,
-                            string.Format("IV入力レジスタ全取得2"), OnErrCheckEvent);
-                    m_BoardCom.SamplingStartMulti(Convert.ToInt32(cmd.Text, 16), OnDataRecved);
+                    m_BoardCom.ReadDataMulti(Convert.ToInt32(cmb.Text, 16), 1,
+                            "IV入力レジスタ全取得2", OnErrCheckEvent);
+                    m_BoardCom.SamplingStartMulti(Convert.ToInt32(cmb.Text, 16), OnDataRecved);
                 }
-                else if (cmd.Text == "" || cmd.DroppedDown)
+                else if (cmb.Text == "" || cmb.DroppedDown)
                 {
                     // With no slave selected or the list open, nothing is sent. The flags are set
                     // as if a reply had arrived, so the next tick moves straight on. slaveFlg_err
@@ -321,7 +321,7 @@ namespace TORVOTEC
                 // slaves that are added below.
                 wriData.Add(clsCalcuration.CalcTimeSpan(MeasureMentStartTime, DateTime.Now));
                 List<string> slaveno = new List<string>();
-                ComboBox cmd = new ComboBox();
+                ComboBox cmb = new ComboBox();
 
                 // This pass goes over all 16 slaves each time. It works from the last unpacked
                 // txtData, not from live replies.
@@ -332,82 +332,82 @@ namespace TORVOTEC
                         case 1:
                             textBoxes = textBoxes1;
                             txtData = txtData1;
-                            cmd = cmbSlaveNo1;
+                            cmb = cmbSlaveNo1;
                             break;
                         case 2:
                             textBoxes = textBoxes2;
                             txtData = txtData2;
-                            cmd = cmbSlaveNo2;
+                            cmb = cmbSlaveNo2;
                             break;
                         case 3:
                             textBoxes = textBoxes3;
                             txtData = txtData3;
-                            cmd = cmbSlaveNo3;
+                            cmb = cmbSlaveNo3;
                             break;
                         case 4:
                             textBoxes = textBoxes4;
                             txtData = txtData4;
-                            cmd = cmbSlaveNo4;
+                            cmb = cmbSlaveNo4;
                             break;
                         case 5:
                             textBoxes = textBoxes5;
                             txtData = txtData5;
-                            cmd = cmbSlaveNo5;
+                            cmb = cmbSlaveNo5;
                             break;
                         case 6:
                             textBoxes = textBoxes6;
                             txtData = txtData6;
-                            cmd = cmbSlaveNo6;
+                            cmb = cmbSlaveNo6;
                             break;
                         case 7:
                             textBoxes = textBoxes7;
                             txtData = txtData7;
-                            cmd = cmbSlaveNo7;
+                            cmb = cmbSlaveNo7;
                             break;
                         case 8:
                             textBoxes = textBoxes8;
                             txtData = txtData8;
-                            cmd = cmbSlaveNo8;
+                            cmb = cmbSlaveNo8;
                             break;
                         case 9:
                             textBoxes = textBoxes9;
                             txtData = txtData9;
-                            cmd = cmbSlaveNo9;
+                            cmb = cmbSlaveNo9;
                             break;
                         case 10:
                             textBoxes = textBoxes10;
                             txtData = txtData10;
-                            cmd = cmbSlaveNo10;
+                            cmb = cmbSlaveNo10;
                             break;
                         case 11:
                             textBoxes = textBoxes11;
                             txtData = txtData11;
-                            cmd = cmbSlaveNo11;
+                            cmb = cmbSlaveNo11;
                             break;
                         case 12:
                             textBoxes = textBoxes12;
                             txtData = txtData12;
-                            cmd = cmbSlaveNo12;
+                            cmb = cmbSlaveNo12;
                             break;
                         case 13:
                             textBoxes = textBoxes13;
                             txtData = txtData13;
-                            cmd = cmbSlaveNo13;
+                            cmb = cmbSlaveNo13;
                             break;
                         case 14:
                             textBoxes = textBoxes14;
                             txtData = txtData14;
-                            cmd = cmbSlaveNo14;
+                            cmb = cmbSlaveNo14;
                             break;
                         case 15:
                             textBoxes = textBoxes15;
                             txtData = txtData15;
-                            cmd = cmbSlaveNo15;
+                            cmb = cmbSlaveNo15;
                             break;
                         case 16:
                             textBoxes = textBoxes16;
                             txtData = txtData16;
-                            cmd = cmbSlaveNo16;
+                            cmb = cmbSlaveNo16;
                             break;
                     }
                     //エラーが無い場合
@@ -429,7 +429,7 @@ namespace TORVOTEC
                         {
                             // The slave number and its 9 values are added together so the CSV
                             // columns stay aligned with the header.
-                            slaveno.Add(cmd.Text);
+                            slaveno.Add(cmb.Text);
 
                             for (int index = 0; index < txtData.Count() - 2; index++)
                             {
@@ -453,9 +453,9 @@ namespace TORVOTEC
                         else
                         {
                             //保存中のとき、エラーが起きた時に空白のデータをとる
-                            if (cmd.Text != "")
+                            if (cmb.Text != "")
                             {
-                                slaveno.Add(cmd.Text);
+                                slaveno.Add(cmb.Text);
 
                                 for (int index = 0; index < txtData.Count() - 2; index++)
                                 {
@@ -585,7 +585,7 @@ namespace TORVOTEC
             // cmbSlaveNo101 to cmbSlaveNo104 and shares comChangeCnt, the realData lists, the
             // flags and the txtData1 to txtData4 arrays.
             tmConChangeGraph.Stop();
-            ComboBox cmd = new ComboBox();
+            ComboBox cmb = new ComboBox();
             List<ushort> realData = new List<ushort>();
             ushort errData = new ushort();
             ushort[] txtData = new ushort[11];
@@ -597,25 +597,25 @@ namespace TORVOTEC
                 switch (comChangeCnt)
                 {
                     case 1:
-                        cmd = cmbSlaveNo101;
+                        cmb = cmbSlaveNo101;
                         realData = realData1;
                         errData = errData1;
                         txtData = txtData1;
                         break;
                     case 2:
-                        cmd = cmbSlaveNo102;
+                        cmb = cmbSlaveNo102;
                         realData = realData2;
                         errData = errData2;
                         txtData = txtData2;
                         break;
                     case 3:
-                        cmd = cmbSlaveNo103;
+                        cmb = cmbSlaveNo103;
                         realData = realData3;
                         errData = errData3;
                         txtData = txtData3;
                         break;
                     case 4:
-                        cmd = cmbSlaveNo104;
+                        cmb = cmbSlaveNo104;
                         realData = realData4;
                         errData = errData4;
                         txtData = txtData4;
@@ -624,11 +624,11 @@ namespace TORVOTEC
 
                 int index = 0;
                 //スレーブ番号
-                if (slaveFlg_err == false && cmd.Text != "" && !cmd.DroppedDown)
+                if (slaveFlg_err == false && cmb.Text != "" && !cmb.DroppedDown)
                 {
-                    txtData[index] = Convert.ToUInt16(cmd.Text, 16);
+                    txtData[index] = Convert.ToUInt16(cmb.Text, 16);
                 }
-                else if (cmd.DroppedDown) { txtData[index] = 100; }
+                else if (cmb.DroppedDown) { txtData[index] = 100; }
                 else
                 {
                     txtData[index] = 0;
@@ -665,26 +665,26 @@ namespace TORVOTEC
                 switch (comChangeCnt)
                 {
                     case 1:
-                        cmd = cmbSlaveNo101;
+                        cmb = cmbSlaveNo101;
                         break;
                     case 2:
-                        cmd = cmbSlaveNo102;
+                        cmb = cmbSlaveNo102;
                         break;
                     case 3:
-                        cmd = cmbSlaveNo103;
+                        cmb = cmbSlaveNo103;
                         break;
                     case 4:
-                        cmd = cmbSlaveNo104;
+                        cmb = cmbSlaveNo104;
                         break;
                 }
 
                 //受信タイマー起動
-                if (m_BoardCom != null && cmd.Text != "" && !cmd.DroppedDown)
+                if (m_BoardCom != null && cmb.Text != "" && !cmb.DroppedDown)
                 {
                     // Only the data request is sent here. errData is not refreshed by this path.
-                    m_BoardCom.SamplingStartMulti(Convert.ToInt32(cmd.Text, 16), OnDataRecved);
+                    m_BoardCom.SamplingStartMulti(Convert.ToInt32(cmb.Text, 16), OnDataRecved);
                 }
-                else if (cmd.Text == "" || cmd.DroppedDown)
+                else if (cmb.Text == "" || cmb.DroppedDown)
                 {
                     recvFlg = true;
                     slaveFlg_err = true;
@@ -735,7 +735,7 @@ namespace TORVOTEC
                 List<ChannelInfo> listchInfo = new List<ChannelInfo>();
                 List<string> wriData = new List<string>();
                 wriData.Add(clsCalcuration.CalcTimeSpan(MeasureMentStartTime, DateTime.Now));
-                ComboBox cmd = new ComboBox();
+                ComboBox cmb = new ComboBox();
 
                 // For each of the four graph slaves, every value is appended to that slave's
                 // full-history list, listchInfoN.
@@ -746,22 +746,22 @@ namespace TORVOTEC
                         case 1:
                             txtData = txtData1;
                             listchInfo = listchInfo1;
-                            cmd = cmbSlaveNo101;
+                            cmb = cmbSlaveNo101;
                             break;
                         case 2:
                             txtData = txtData2;
                             listchInfo = listchInfo2;
-                            cmd = cmbSlaveNo102;
+                            cmb = cmbSlaveNo102;
                             break;
                         case 3:
                             txtData = txtData3;
                             listchInfo = listchInfo3;
-                            cmd = cmbSlaveNo103;
+                            cmb = cmbSlaveNo103;
                             break;
                         case 4:
                             txtData = txtData4;
                             listchInfo = listchInfo4;
-                            cmd = cmbSlaveNo104;
+                            cmb = cmbSlaveNo104;
                             break;
                     }
                     //エラーが無い場合
@@ -769,10 +769,8 @@ namespace TORVOTEC
                     {
                         for (int index = 0; index < txtData.Count() - 2; index++)
                         {
-                            string strData = "";
-                            strData = DataConvert(txtData[2 + index], index);
                             //グラフにオリジナルデータをグラフデータに保存
-                            listchInfo[index].AddReadData(strData);
+                            listchInfo[index].AddReadData(DataConvert(txtData[2 + index], index));
                         }
                     }
                     //エラーが有る場合
@@ -780,7 +778,7 @@ namespace TORVOTEC
                     {
                         // While a combo box is open the slot is left alone. Otherwise the
                         // selection is cleared only while not saving, and the text always is.
-                        if (!cmd.DroppedDown)
+                        if (!cmb.DroppedDown)
                         {
                             if (!m_bOutputSamplingData)
                                 ClearCombo1(conNo);
@@ -819,7 +817,7 @@ namespace TORVOTEC
                 List<string> wriData = new List<string>();
                 wriData.Add(clsCalcuration.CalcTimeSpan(MeasureMentStartTime, DateTime.Now));
                 List<string> slaveno = new List<string>();
-                ComboBox cmd = new ComboBox();
+                ComboBox cmb = new ComboBox();
                 Chart chart = new Chart();
                 List<ChannelInfo> listchInfo = new List<ChannelInfo>();
                 List<ChannelInfo> ThinlistchInfo = new List<ChannelInfo>();
@@ -841,7 +839,7 @@ namespace TORVOTEC
                                 // Each slave keeps its own tick count since it last added a
                                 // thinned point.
                                 ThinlistCnt[0]++;
-                                cmd = cmbSlaveNo101;
+                                cmb = cmbSlaveNo101;
                                 break;
                             case 2:
                                 txtData = txtData2;
@@ -849,7 +847,7 @@ namespace TORVOTEC
                                 listchInfo = listchInfo2;
                                 ThinlistchInfo = ThinlistchInfo2;
                                 ThinlistCnt[1]++;
-                                cmd = cmbSlaveNo102;
+                                cmb = cmbSlaveNo102;
                                 break;
                             case 3:
                                 txtData = txtData3;
@@ -857,7 +855,7 @@ namespace TORVOTEC
                                 listchInfo = listchInfo3;
                                 ThinlistchInfo = ThinlistchInfo3;
                                 ThinlistCnt[2]++;
-                                cmd = cmbSlaveNo103;
+                                cmb = cmbSlaveNo103;
                                 break;
                             case 4:
                                 txtData = txtData4;
@@ -865,7 +863,7 @@ namespace TORVOTEC
                                 listchInfo = listchInfo4;
                                 ThinlistchInfo = ThinlistchInfo4;
                                 ThinlistCnt[3]++;
-                                cmd = cmbSlaveNo104;
+                                cmb = cmbSlaveNo104;
                                 break;
                         }
 
@@ -880,7 +878,7 @@ namespace TORVOTEC
                             //保存中のみモードボタンが押されたときだけ
                             if (m_bOutputSamplingData)
                             {
-                                slaveno.Add(cmd.Text);
+                                slaveno.Add(cmb.Text);
 
                                 for (int index = 0; index < txtData.Count() - 2; index++)
                                 {
@@ -909,9 +907,9 @@ namespace TORVOTEC
                         {
                             // A slave that errs while saving still gets 9 blank cells, which keeps
                             // the CSV columns aligned.
-                            if (m_bOutputSamplingData && cmd.Text != "")
+                            if (m_bOutputSamplingData && cmb.Text != "")
                             {
-                                slaveno.Add(cmd.Text);
+                                slaveno.Add(cmb.Text);
 
                                 for (int index = 0; index < txtData.Count() - 2; index++)
                                 {
@@ -928,14 +926,14 @@ namespace TORVOTEC
                         yMin = CalcGraphLimigMin() * 60 * 1000;
                         for (int index = 0; index < ThinlistchInfo.Count; index++)
                         {
-                            ChannelInfo.AnalogData[] arrayAry
+                            ChannelInfo.AnalogData[] arrayValues
                                 = ThinlistchInfo[index].ReadValueArray;//間引き用変数（ホールド処理時に間引いた値を記録しておく）
 
                             Series series = new Series();
                             int start = 0;
-                            int end = arrayAry.Length;
-                            ComboBox TdComboBox = this.pnlSeries.Controls.Find("cmbSeries" + (index), true)[0] as ComboBox;
-                            Label TdSeriesUnit = this.pnlSeries.Controls.Find("lblSeriesUnit" + (index), true)[0] as Label;
+                            int end = arrayValues.Length;
+                            ComboBox cmbSeries = this.pnlSeries.Controls.Find("cmbSeries" + index, true)[0] as ComboBox;
+                            Label lblSeriesUnit = this.pnlSeries.Controls.Find("lblSeriesUnit" + index, true)[0] as Label;
 
                             // A disabled scale combo box still adds a series, but hidden, so
                             // series positions stay tied to the column index.
@@ -950,7 +948,7 @@ namespace TORVOTEC
                             else
                             {
                                 series.Name = strHeader[index]
-                                            + "　(" + TdComboBox.Text + " " + TdSeriesUnit.Text + ")";
+                                            + "　(" + cmbSeries.Text + " " + lblSeriesUnit.Text + ")";
                                 series.LabelForeColor = clrLine[index];
                                 series.ChartType = SeriesChartType.FastLine;
                                 series.Color = clrLine[index];
@@ -965,14 +963,14 @@ namespace TORVOTEC
 
                             }
 
-                            CheckBox chkCenter = this.pnlSeries.Controls.Find("chkCenter" + (index), true)[0] as CheckBox;
+                            CheckBox chkCenter = this.pnlSeries.Controls.Find("chkCenter" + index, true)[0] as CheckBox;
                             double yData = 0;
 
                             for (int j = start; j < end; j++)
                             {
                                 // If the text does not parse, the previous point's yData is used
                                 // again, so a blank value draws a flat segment.
-                                if (double.TryParse(arrayAry[j].Value, out yValue))
+                                if (double.TryParse(arrayValues[j].Value, out yValue))
                                 {
                                     yData = yValue;
                                 }
@@ -1002,7 +1000,7 @@ namespace TORVOTEC
 
                                 // X is the time in seconds since the oldest thinned point. Points
                                 // past AxisX.Maximum are dropped, not clamped.
-                                double yTime = (arrayAry[j].Date - arrayAry[0].Date).TotalMilliseconds / 1000;
+                                double yTime = (arrayValues[j].Date - arrayValues[0].Date).TotalMilliseconds / 1000;
 
                                 if (yTime < 0)
                                 {
@@ -1027,11 +1025,11 @@ namespace TORVOTEC
 
                             // This reads the latest value from the full history into yData.
                             // Nothing below in this loop uses it.
-                            arrayAry = listchInfo[index].ReadValueArray;
-                            end = arrayAry.Length;
+                            arrayValues = listchInfo[index].ReadValueArray;
+                            end = arrayValues.Length;
                             if (0 < end)
                             {
-                                double.TryParse(arrayAry[end - 1].Value, out yData);
+                                double.TryParse(arrayValues[end - 1].Value, out yData);
                             }
                         }
                     }
@@ -1098,9 +1096,6 @@ namespace TORVOTEC
                     // dropped, and the tick goes on to restart the timer.
                     if (Debugger.IsAttached) MessageBox.Show(excep.Message);
                 }
-                finally
-                {
-                }
             }
 
 
@@ -1115,9 +1110,7 @@ namespace TORVOTEC
         {
             // The list is copied, so the caller may reuse or clear its own buffer after this
             // returns.
-            List<ushort> lstTmp = new List<ushort>();
-
-            lstTmp = new List<ushort>(lstData); //リストコピー
+            List<ushort> lstTmp = new List<ushort>(lstData); //リストコピー
 
             // The reply is stored under the slave that comChangeCnt names when it arrives. That
             // count must not change between sending the request and getting the reply.

@@ -405,16 +405,6 @@ namespace TORVOTEC
             textBoxes16[8] = txtTorque16;
         }
 
-
-        void Initiallabel()
-        {
-        }
-
-
-
-
-
-
         /// <summary>
         /// Every slave combo box lists an empty entry followed by addresses 0x01 to 0x10.
         /// SelectedIndex n therefore selects address n; for example, index 16 selects 0x10. Index 0
@@ -590,20 +580,6 @@ namespace TORVOTEC
                 if (cmbComPort.Text == "") { cmbComPort.Focus(); return; }
                 lblConStatus.Text = "Connecting";
                 comPort = cmbComPort.Text;
-
-
-                switch (tabIndex)
-                {
-                    case 0:
-                        break;
-
-                    case 1:
-                        break;
-
-                    case 2:
-                        break;
-                }
-
 
                 // A new clsBoardCommunication is built on every port choice. cmbComPort_DropDown
                 // has already disposed of the previous one, so only one board link exists at a

@@ -62,8 +62,7 @@ namespace TORVOTEC
                 // in reverse of the received order.
                 for (int nCnt = lstlstData[nChCnt].Count - 1; nCnt >= 0; nCnt--)
                 {
-                    UInt16 hoge = lstlstData[nChCnt][nCnt];
-                    string strVal = DataConvert(hoge, nChCnt);
+                    string strVal = DataConvert(lstlstData[nChCnt][nCnt], nChCnt);
                     listchInfo[nChCnt].AddReadData(strVal);
                 }
             }
