@@ -1361,7 +1361,7 @@ namespace TORVOTEC
         }
         private string GetFileName()
         {
-            return Utility.clsCSVAccess.GetFileName(m_BoardCom.SeriesName, m_BoardCom.MotorCapa, m_BoardCom.Reduction); ;
+            return Utility.clsCSVAccess.GetFileName(m_BoardCom.SeriesName, m_BoardCom.MotorCapa, m_BoardCom.Reduction);
         }
 
         private void btnReadInitData_Click(object sender, EventArgs e)

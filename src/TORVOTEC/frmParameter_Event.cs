@@ -510,7 +510,7 @@ namespace TORVOTEC
                     // lstData is consumed in one flat order across every control list, group by
                     // group and then the common set. lstData must hold at least as many entries as
                     // there are controls, in that same order.
-                    int iRead = 0; ;
+                    int iRead = 0;
                     for (int i = 0; i < lstlstTargetCtrl.Count; i++)
                     {
                         for (int j = 0; j < lstlstTargetCtrl[i].Count; j++, iRead++)
@@ -785,10 +785,10 @@ namespace TORVOTEC
         private void InputTorque(ComboBox cmbBox)
         {
             if (cmbBox == null) return;
-            double iNum;
-            // OFF in any case is accepted. TryParse then leaves iNum at 0, so OFF takes the zero
+            double dNum;
+            // OFF in any case is accepted. TryParse then leaves dNum at 0, so OFF takes the zero
             // path below.
-            if ((!double.TryParse(cmbBox.Text, out iNum)) && (cmbBox.Text.ToUpper().Trim() != "OFF"))
+            if ((!double.TryParse(cmbBox.Text, out dNum)) && (cmbBox.Text.ToUpper().Trim() != "OFF"))
             {
                 MessageBox.Show("An invalid value has been entered for the output torque.");
                 cmbBox.Focus();
@@ -796,7 +796,7 @@ namespace TORVOTEC
             }
             // Any zero torque, typed as "0" or "0.0", is normalised to OFF, the same form the read
             // path uses.
-            if (iNum == 0)
+            if (dNum == 0)
             {
                 cmbBox.Text = "OFF";
             }
@@ -909,16 +909,16 @@ namespace TORVOTEC
         /// <param name="txtPower"></param>
         private void InputTorque_Denryoku(ComboBox cmbTorque, TextBox txtPower, bool P50Hz)
         {
-            double iNum = 0;
+            double dNum = 0;
             // OFF is passed on as a torque of 0. Text that does not parse leaves the power box
             // untouched.
             if (cmbTorque.Text.Trim().ToUpper() != "OFF")
             {
-                if (!double.TryParse(cmbTorque.Text, out iNum)) return;
+                if (!double.TryParse(cmbTorque.Text, out dNum)) return;
             }
 
             double result = 0;
-            if (m_BoardCom.CalcDenryoku(iNum, P50Hz, out result))
+            if (m_BoardCom.CalcDenryoku(dNum, P50Hz, out result))
             {
                 txtPower.Text = result.ToString("F1");
             }
@@ -937,15 +937,15 @@ namespace TORVOTEC
         /// <param name="txtFuka"></param>
         private void InputTorque_Fuka(ComboBox cmbTorque, TextBox txtFuka)
         {
-            double iNum = 0;
+            double dNum = 0;
             if (cmbTorque.Text.Trim().ToUpper() != "OFF")
             {
                 // Text that does not parse leaves the load factor unchanged. OFF yields 0 and so
                 // "0.0", whenever the maximum torque is not 0.
-                if (!double.TryParse(cmbTorque.Text, out iNum)) return;
+                if (!double.TryParse(cmbTorque.Text, out dNum)) return;
             }
 
-            txtFuka.Text = (iNum / m_BoardCom.GetMaxTrque() * 100).ToString("F1");
+            txtFuka.Text = (dNum / m_BoardCom.GetMaxTrque() * 100).ToString("F1");
         }
 
         private void cmb_DrawItem(object sender, DrawItemEventArgs e)
